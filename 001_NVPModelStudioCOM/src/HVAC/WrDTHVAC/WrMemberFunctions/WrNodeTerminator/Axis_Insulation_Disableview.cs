@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using NVP.Data;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator; 
+ 
+namespace allaFen.WrNodeTerminator
+{
+    [NVP_Manifest(Text = "property Axis_Insulation_Disableview", ViewType = "Data")]
+    [NodeInput("WrNodeTerminator", typeof(Object))]
+    public class Axis_Insulation_Disableview : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+			dynamic ctrl = inputs[0].Value;
+            return new NodeResult((object)ctrl._i.Axis_Insulation_Disableview, false);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using NVP.API.Nodes;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using NVP_Manifest_Creator;
+
+namespace SchematiCSCOMLib.MSLink
+{
+  [NVP_Manifest(Text = ("") +( "TECH_VELOCITY"),
+  ViewType = "Modifier"
+  )]
+  #region inputs
+  [NodeInput("MSLink", typeof(object))]
+  [NodeInput("pVal", typeof(double))]
+  #endregion
+  public class Set_TechVelocity : INode
+  {
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+      dynamic MSLink_ = ((NodeControl)inputs[0]).Value;            var pVal_ = ((NodeControl)inputs[1]).Value;      MSLink_._i.TechVelocity = pVal_ ;
+
+      return null;
+    }
+  }
+}

@@ -1,0 +1,6 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace mstProjectCOMLib.mstProjectDocFrame
+{
+}

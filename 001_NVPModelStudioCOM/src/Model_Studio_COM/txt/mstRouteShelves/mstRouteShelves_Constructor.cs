@@ -1,0 +1,25 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using mstRouteCOMLib.mstRouteShelves;
+using System;
+using System.Collections.Generic;
+
+namespace mstRouteCOMLib.mstRouteShelves
+{
+    [NVP_Manifest(ViewType = "Modifier")]
+    [NodeInput("dynamic", typeof(object))]
+    public class mstRouteShelves_Constructor : INode
+    {
+        public ImstRouteShelves _i = null;
+
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            object item = (inputs[0] as NodeControl).Value;
+
+            this._i = item as ImstRouteShelves;
+            if (_i == null) throw new Exception("Invalid casting");
+
+            return new NodeResult(this);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using NVP.API.Nodes;
+using NVP.API.Nodes.Properties;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace mdsLINEComLib.MDSLAncerSketch {
+[NVP_Manifest(Text = "property Azimuth2", ViewType = "Data")]
+[NodeInputAttribute("MDSLAncerSketch", typeof(object))]
+public class Azimuth2 : INode {
+public NodeResult Execute(INVPData context, List<NodeResult> inputs) {
+dynamic tdo = ((NodeControl)inputs[0]).Value;
+return new NodeResult(tdo._i.Azimuth2, false);
+}
+}
+}

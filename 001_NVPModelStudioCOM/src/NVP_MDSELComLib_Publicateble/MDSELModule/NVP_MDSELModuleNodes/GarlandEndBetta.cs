@@ -1,0 +1,22 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace mdsELAYComLib.MDSELLink
+{
+    /// <summary>
+    /// Угол наклона второй гирлянды
+    /// </summary>
+    [NVP_Manifest(
+    Text = "Угол наклона второй гирлянды", ViewType = "Data")]
+    [NVP.API.Nodes.NodeInput("MDSELLink", typeof(object))]
+    public class GarlandEndBettaAngle : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic app = (inputs[0] as NodeControl).Value;
+            object result = app._i.GarlandEndBettaAngle;
+            return new NodeResult(result, false);
+        }
+    }
+}

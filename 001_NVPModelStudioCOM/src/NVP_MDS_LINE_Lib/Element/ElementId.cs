@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+
+namespace mdsLINEComLib.Element;
+
+[NVP_Manifest(Text = "Уникальный номер", ViewType = "Data")]
+[NodeInput("Element", typeof(object))]
+public class ElementId : INode
+{
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+        dynamic element = ((NodeControl)inputs[0]).Value;
+        object value = element._i.ElementId;
+
+        return new NodeResult(value, false);
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+
+namespace mdsLINEComLib.Element;
+
+[NVP_Manifest(Text = "Идентификатор объекта", ViewType = "Data")]
+[NodeInput("Element", typeof(object))]
+public class ObjectId : INode
+{
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+        dynamic element = ((NodeControl)inputs[0]).Value;
+        object value = element._i.ObjectId;
+
+        return new NodeResult(value, false);
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP.API.Corridors;
+using NVP_Manifest_Creator;
+
+namespace mdsELAYComLib
+{
+    namespace MDSELLink
+    {
+        [NodeInput("MDSELLink", typeof(object))]
+        [NVP_Manifest(Text = "Режим отображения результатов", ViewType = "Data")]
+        public class TotalResultDataMode : INode
+        {
+            public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+            {
+                dynamic obj = ((NodeControl)inputs[0]).Value as dynamic;
+                return  new NodeResult(obj._i.TotalResultDataMode, false);
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using NVP.Core.API;
+
+namespace mdsLINEComLib.MDSLWireSketch
+{
+    [NodeInput("MDSLWireSketch", typeof(object))]
+    [NVP_Manifest(Text = "Расстояние между цепями изоляторов второй гирлянды", ViewType = "Data")]
+    public class GarlandEndChainDistance : INode
+    {
+        public NodeResult Execute(INVPData context, System.Collections.Generic.List<NodeResult> inputs)
+        {
+            dynamic _i = ((dynamic)((NodeControl)inputs[0]).Value)._i;
+            dynamic i = _i.GarlandEndChainDistance;
+            return new NodeResult((object)i, false);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using NVP.Core.API;
+
+namespace mdsLINEComLib.MDSLWireSketch
+{
+    [NodeInput("MDSLWireSketch", typeof(object))]
+    [NVP_Manifest(Text = "Масса одной цепи второй гирлянды", ViewType = "Data")]
+    public class GarlandEndWeight : INode
+    {
+        public NodeResult Execute(INVPData context, System.Collections.Generic.List<NodeResult> inputs)
+        {
+            dynamic _i = ((dynamic)((NodeControl)inputs[0]).Value)._i;
+            dynamic i = _i.GarlandEndWeight;
+            return new NodeResult((object)i, false);
+        }
+    }
+}

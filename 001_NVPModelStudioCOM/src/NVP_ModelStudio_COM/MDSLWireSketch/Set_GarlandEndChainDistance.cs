@@ -1,0 +1,20 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using NVP.Core.API;
+
+namespace mdsLINEComLib.MDSLWireSketch
+{
+    [NodeInput("MDSLWireSketch", typeof(object))]
+    [NodeInput("pVal", typeof(double))]
+    [NVP_Manifest(Text = "Расстояние между цепями изоляторов второй гирлянды", ViewType = "Modifier")]
+    public class Set_GarlandEndChainDistance : INode
+    {
+        public NodeResult Execute(INVPData context, System.Collections.Generic.List<NodeResult> inputs)
+        {
+            dynamic _i = ((dynamic)((NodeControl)inputs[0]).Value)._i;
+            object pVal = ((NodeControl)inputs[1]).Value;
+            _i.GarlandEndChainDistance = pVal;
+            return null;
+        }
+    }
+}

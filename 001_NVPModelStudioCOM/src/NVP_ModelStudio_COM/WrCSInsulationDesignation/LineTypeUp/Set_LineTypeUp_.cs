@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace mdsUnitsLib.WrCSInsulationDesignation
+{
+	// Группа modifLineTypeUp
+	/// <summary>
+	/// Группа modifLineTypeUp
+	/// </summary>
+	[NVP_Manifest_Creator.NVP_Manifest(Text = "Тип линии верхней границы", ViewType = "Modifier")]
+	[NVP.API.Nodes.NodeInput("WrCSInsulationDesignation", typeof(object))]
+	[NVP.API.Nodes.NodeInput("pVal", typeof(object))]
+	public class Set_LineTypeUp : NVP.API.Nodes.INode
+	{
+		// Действие головного узла
+		public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
+		{
+			dynamic _i = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+
+			_i._i.LineTypeUp = (object)((NVP.API.Nodes.NodeControl)inputs[1]).Value;
+
+			return null;
+		}
+	}
+}

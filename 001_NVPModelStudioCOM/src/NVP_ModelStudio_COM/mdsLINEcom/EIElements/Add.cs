@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+
+namespace mdsLINEComLib.Elements
+{
+    [NVP_Manifest_Creator.NVP_Manifest(Text = "method Add", ViewType = "Modifier")]
+    [NodeInput("Elements", typeof(object))]
+    [NodeInput("Item", typeof(object))]
+    public class Add : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic node1 = ((NodeControl)inputs[0]).Value;
+            dynamic node2 = ((NodeControl)inputs[1]).Value;
+            node1._i.Add(node2);
+            return null;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace allaFen.WrInLine
+{
+    /// <summary>
+    /// dynamic
+    /// </summary>
+    [NVP_Manifest(ViewType = "Data", Text = "Слой по умолчанию")]
+    [NodeInput("WrInLine", typeof(object))]
+
+    public class PipeLayer : INode
+    {
+
+
+       public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            var _ii_bb9d6c8945bf465a91643bd57c9de71e = ((NodeControl)inputs[0]).Value;
+            return new NodeResult(((dynamic)_ii_bb9d6c8945bf465a91643bd57c9de71e)._i.PipeLayer,
+
+            false);
+        }
+
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace allaFen.WrInsulation
+{
+    /// <summary>
+    /// dynamic
+    /// </summary>
+    [NVP_Manifest(ViewType = "Data", Text = "property Thickness")]
+    [NodeInput("WrInsulation", typeof(object))]
+
+    public class Thickness : INode
+    {
+
+
+       public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            var _ii_bb9d6c8945bf465a91643bd57c9de71e = ((NodeControl)inputs[0]).Value;
+            return new NodeResult(((dynamic)_ii_bb9d6c8945bf465a91643bd57c9de71e)._i.Thickness,
+
+            false);
+        }
+
+    }
+}

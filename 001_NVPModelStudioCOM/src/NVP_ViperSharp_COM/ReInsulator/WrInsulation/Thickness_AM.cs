@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace allaFen.WrInsulation
+{
+    /// <summary>
+    /// dynamic
+    /// double pVal
+    /// </summary>
+    [NVP_Manifest(ViewType = "Modifier", Text = "property Thickness")]
+    [NodeInput("WrInsulation", typeof(object))]
+    [NodeInput("pVal", typeof(double))]
+    public class Set_Thickness : INode
+    {
+
+
+        #region INode Members
+
+
+
+
+
+
+
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            var _ii_bb9d6c8945bf465a91643bd57c9de71e = ((NodeControl)inputs[0]).Value;
+            ((dynamic)_ii_bb9d6c8945bf465a91643bd57c9de71e)._i.Thickness = ((NodeControl)inputs[1]).Value;
+
+            return null;
+        }
+        #endregion
+
+
+
+    }
+}

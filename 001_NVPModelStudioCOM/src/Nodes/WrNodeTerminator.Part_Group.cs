@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using CadLibvCSViperCadLib2_0;
+using NVP.API.Nodes;
+using NVP.API.Views;
+
+namespace allaFen.WrNodeTerminator
+{
+    [NodeInput("WrNodeTerminator", typeof(object))]
+    [NVP_Manifest_Creator.NVP_Manifest(Text = "property Part_Group", ViewType = "Data")]
+    public class Part_Group : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic WrNodeTerminator = ((NodeControl)inputs[0]).Value;
+            object res = WrNodeTerminator._i.Part_Group;
+            return new NodeResult(res, false);
+        }
+    }
+}

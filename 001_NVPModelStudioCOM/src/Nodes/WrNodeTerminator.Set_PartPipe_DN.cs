@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using CadLibvCSViperCadLib2_0;
+using NVP.API.Nodes;
+using static System.Net.Mime.MediaTypeNames;
+
+namespace allaFen.WrNodeTerminator
+{
+    [NodeInput("WrNodeTerminator", typeof(object))]
+    [NodeInput("pVal", typeof(object))]
+    [NVP_Manifest_Creator.NVP_Manifest(Text = "property PartPipe_DN", ViewType = "Modifier")]
+    public class Set_PartPipe_DN : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic WrNodeTerminator = ((NodeControl)inputs[0]).Value;
+            WrNodeTerminator._i.PartPipe_DN = ((NodeControl)inputs[1]).Value;
+            return null;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using static allaFen.WrInLine.Cad;
+
+namespace allaFen.WrInLine
+{
+    [NVP_Manifest("property Part_Name", ViewType = "Data")]
+    [NodeInput("WrInLine", typeof(object))]
+    public class Part_Name : INode
+    {
+        public NodeResult? Execute(INVPData? context, List<NodeResult?>? inputs)
+        {
+            // Then call the inputs[0] to the Class
+            // set up the result and output it.
+            dynamic objInLine = ((NodeControl)inputs[0]).Value;
+            NodeResult ansPart_Name= new(objInLine._i.Part_Name);
+            return ansPart_Name;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using NVP.API.Nodes;
+using System.Collections.Generic;
+
+namespace allaFen.WrSupport
+{
+    [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier", Text = "property Explication_Number")]
+    [NodeInput("WrSupport", typeof(object))]
+    [NodeInput("pVal", typeof(string))]
+    public class Set_Explication_Number : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _context = ((NodeControl)(inputs[0])).Value;
+
+            _context._i.Explication_Number = ((NodeControl)(inputs[1])).Value;
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+using NVP.API.Nodes;
+using NVP.API.Extended_Attributes;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using NVP_Manifest_Creator;
+
+namespace allaFen.WrInLine
+{
+                    [NVP_Manifest(Text ="property PartPipe_Diam1", ViewType ="Data")]
+                    [NodeInputAttribute("WrInLine", typeof(object))]
+                    public class PartPipe_Diam1 : INode
+                {
+                    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+
+                    {
+                        //input var objWrInLine
+                        dynamic objWrInLine = inputs[0].Value;
+                       
+
+                        return new NodeResult(objWrInLine._i.PartPipe_Diam1);
+
+                    }
+
+                }
+
+            
+    
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+using NVP.API.Nodes;
+using NVP.API.Extended_Attributes;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using NVP_Manifest_Creator;
+
+namespace allaFen.WrInLine
+{
+                    [NVP_Manifest(Text = "property PartPipe_Diam2", ViewType = "Modifier")]
+                    [NodeInputAttribute("WrInLine", typeof(object))]
+                    [NodeInputAttribute("pVal", typeof(object))]
+                    public class Set_PartPipe_Diam2 : INode
+                {
+                    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+
+                    {
+                        //input var objWrInLine
+                        dynamic objWrInLine = inputs[0].Value;
+
+
+                                      objWrInLine._i.PartPipe_Diam2 = inputs[1].Value;
+
+                        return null;
+
+                    }
+
+                }
+
+            
+    
+}

@@ -1,0 +1,19 @@
+using NVP.API.Nodes;
+using System.Collections.Generic;
+using NVP_Manifest_Creator;
+namespace allaFen.WrNodeTerminator
+{
+    [NVP_Manifest(Text = "property Part_Refdrawing", ViewType = "Modifier")]
+    [NodeInputAttribute("WrNodeTerminator", typeof(object))]
+    [NodeInputAttribute("pVal", typeof(string))]
+    public class Set_Part_Refdrawing: INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            var node = (dynamic)inputs[0].Value;
+            node._i.Part_Refdrawing = inputs[1].Value;
+            return null;
+        }
+    }
+
+}

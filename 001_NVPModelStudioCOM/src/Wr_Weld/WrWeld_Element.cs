@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using NVP;
+using NVP.Shell;
+using NVP.Windows;
+using NVP.API.Nodes;
+using NVP.ShellEx;
+using NVP_Manifest_Creator;
+
+namespace allaFen.WrWeld
+{
+    [NVP_Manifest(Text = "Параметры объекта", ViewType = "Data")]
+    [NodeInput("WrWeld", typeof(object))]
+    public class Element : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic vrWeld = inputs[0].Value;
+            object output_1 = vrWeld._i.Element;
+            return new NodeResult(output_1, false);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using NVP;
+using NVP.Shell;
+using NVP.Windows;
+using NVP.API.Nodes;
+using NVP.ShellEx;
+using NVP_Manifest_Creator;
+
+namespace allaFen.WrWeld
+{
+    [NVP_Manifest(Text = "Режим просмотра", ViewType = "Modifier")]
+    [NodeInput("WrWeld", typeof(object))]
+    [NodeInput("pVal", typeof(object))]
+    public class Set_ViewMode : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic vrWeld = inputs[0].Value;
+            vrWeld._i.ViewMode = inputs[1].Value;
+            return null;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using NVP.API.Nodes;
+using NVP.Module.Logs;
+using NVP_Manifest_Creator;
+
+namespace mdsLINEComLib.MDSLCros
+{
+    [NVP_Manifest(ViewType = "Data", Text = "property ScaleH_BTR")]
+    [NodeInput("MDSLCros", typeof(object))]
+    public class ScaleH_BTR : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic MDSLCros = inputs[0].Value;
+
+            return new NodeResult(MDSLCros._i.ScaleH_BTR);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using NVP.API;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Linq.Expressions;
+
+namespace SchematiCSCOMLib.MSLink
+{
+	[NodeInput("MSLink", typeof(object))]
+	[NVP_Manifest(Text = "Номер линии", ViewType = "Modifier")]
+	[NodeInput("pVal", typeof(string))]
+	public class Set_LineNumber : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic _i = inputs[0].Value;
+			_i._i.LineNumber = inputs[1].Value;
+			return null;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using System.Windows.Controls;
+
+namespace allaFen.WrNodeElbow;
+
+[NVP_Manifest_Creator.NVP_Manifest(Text = "property PartPipe_RadiusBend", ViewType = "Data")]
+[NodeInput("WrNodeElbow", typeof(System.Object))]
+
+public class PartPipe_RadiusBend : INode
+{
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+        dynamic arg0 = inputs[0].Value;
+        return new NodeResult(arg0._i.PartPipe_RadiusBend, false);
+    }
+}

@@ -1,0 +1,21 @@
+using NVP.API.Nodes;
+using System.Linq.Expressions;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace mdsELAYComLib.MDSELLink
+{
+    [NVP_Manifest(ViewType = "Data" , Text = "Имеется первая гирлянда")]
+    [NodeInput("MDSELLink", typeof(object))]
+    public class GarlandStartEnabled : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic obj = inputs[0].Value;
+            return new NodeResult(
+                obj._i.GarlandStartEnabled,false
+                );
+        }
+    }
+
+}

@@ -1,0 +1,26 @@
+using NVP.API.Nodes;
+using System;
+using System.Linq.Expressions;
+using NVP_Manifest_Creator;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+
+namespace mdsELAYComLib.MDSELLink
+{
+    [NVP_Manifest(ViewType = "Modifier")]
+    [NodeInput("dynamic", typeof(object))]
+    public class MDSELLink_Constructor : INode
+    {
+        public IMDSELLink _i;
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            var obj = inputs[0].Value;
+            _i = obj as IMDSELLink;
+            if (_i == null)
+            {
+                throw new Exception("Invalid casting");
+            }
+            return new NodeResult(this, false);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+
+namespace mdsLibManagerLib.CADLibrary
+{
+    [NVP_Manifest(Text = "Создание запроса к базе", ViewType = "Data")]
+    [NodeInput("CADLibrary", typeof(Object))]
+    public class GetLibQuery : INode
+	{
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = ((NodeControl)inputs[0]).Value;
+            object result = _i._i.GetLibQuery;
+            return new NodeResult(result);
+        }
+    }
+}

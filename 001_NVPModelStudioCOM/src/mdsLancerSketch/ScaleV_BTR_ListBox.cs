@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace mdsLINEComLib.MDSLAncerSketch
+{
+	[NVP_Manifest(Text = "property ScaleV_BTR_ListBox", ViewType = "Data")]
+	[NodeInputAttribute("MDSLAncerSketch", typeof(object))]
+	public class ScaleV_BTR_ListBox : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic Comp = ((NodeControl)inputs[0]).Value;
+			return new NodeResult(Comp._i.ScaleV_BTR_ListBox, false);
+		}
+	}
+}

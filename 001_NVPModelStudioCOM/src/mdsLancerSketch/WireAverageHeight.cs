@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using NVP.API.Entities;
+using NVP.API.Extentions;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace mdsLINEComLib.MDSLAncerSketch
+{
+    [NodeInput("MDSLAncerSketch", typeof(object))]
+    [NVP_Manifest(Text = "Центр масс проводов", ViewType = "Data")]
+
+    public class WireAverageHeight : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic obj = ((NodeControl)inputs[0]).Value;
+			return new NodeResult(obj._i.WireAverageHeight, false);
+        }
+	}
+}

@@ -1,0 +1,18 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace mstProjectCOMLib.mstProjectDummy
+{
+    [NodeInput("mstProjectDummy", typeof(object))]
+    [NVP_Manifest(Text = "Длина осевой", ViewType = "Data")]
+    public class AxisLength : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = inputs[0].Value;
+
+            return new NodeResult(_i._i.AxisLength);
+        }
+    }
+}

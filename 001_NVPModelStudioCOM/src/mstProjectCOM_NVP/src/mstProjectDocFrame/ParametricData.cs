@@ -1,0 +1,19 @@
+using Manifest = NVP_Manifest_Creator;
+using Nodes = NVP.API.Nodes;
+
+namespace mstProjectCOMLib.mstProjectDocFrame
+{
+	[Manifest.NVP_Manifest(
+        Text = "Параметрические данные",
+        ViewType ="Data"
+        )]
+    [Nodes.NodeInput("mstProjectDocFrame", typeof(object))]
+	public class ParametricData : Nodes.INode
+	{
+        public Nodes.NodeResult Execute(Nodes.INVPData context, System.Collections.Generic.List<Nodes.NodeResult> inputs)
+        {
+            dynamic _arg = ((Nodes.NodeControl)inputs[0x0]).Value;
+            return new Nodes.NodeResult(_arg._i.ParametricData, false);
+        }
+	}
+}

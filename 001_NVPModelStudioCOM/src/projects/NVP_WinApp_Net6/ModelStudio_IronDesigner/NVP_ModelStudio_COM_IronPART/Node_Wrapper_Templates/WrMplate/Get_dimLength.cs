@@ -1,0 +1,27 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace ironObjComLib.WrMplate
+{
+    [NVP_Manifest(
+         ViewType = "Data" ,
+         Text = "property dimLength"
+
+     )]
+    [NodeInput("WrMplate", typeof(object))]
+    public class dimLength : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+
+            dynamic oCon = (dynamic)inputs[0].Value;
+
+            var val = oCon._i.dimLength;
+
+
+
+            return new NodeResult(val, false);
+        }
+    }
+}

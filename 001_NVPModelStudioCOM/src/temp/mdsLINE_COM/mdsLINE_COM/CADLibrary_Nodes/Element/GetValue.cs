@@ -1,0 +1,19 @@
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+
+namespace mdsLINEComLib.Element
+{
+    [NVP_Manifest(Text = "Значение параметра", ViewType = "Data")]
+    [NodeInput("Element", typeof(Object))]
+    [NodeInput("parameter", typeof(string))]
+    public class GetValue : INode
+	{
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = ((NodeControl)inputs[0]).Value;
+            object result = _i._i.GetValue(((NodeControl)inputs[1]).Value);
+            return new NodeResult(result, false);
+
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using NVP;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Runtime.ConstrainedExecution;
+using mdsLINEComLib;
+
+namespace mdsLINEComLib.MDSLWireSketch
+{
+    /// <summary>
+    /// Количество
+    /// </summary>
+    [NVP_Manifest(Text = "Количество", ViewType = "Data")]
+    [NVP.API.Nodes.NodeInput("MDSLWireSketch", typeof(object))]
+
+    public class SuppressorCount : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic node = inputs[0].Value;
+            var result = node._i.SuppressorCount;
+            return new NodeResult(result);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+namespace OdaX.AcadTable
+{
+[NVP_Manifest(Text = "Specifies the grid color value for a grid linetype and row type.", ViewType = "Modifier")]
+[NodeInput("AcadTable", typeof(object))]
+[NodeInput("gridLineTypes", typeof(int))]
+[NodeInput("rowTypes", typeof(int))]
+[NodeInput("pColor", typeof(object))]
+public class SetGridColor : INode
+{
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+        dynamic i = ((NodeControl)inputs[0]).Value; i._i.SetGridColor(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value, ((NodeControl)inputs[3]).Value);
+        return null;
+    }
+}
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+namespace OdaX.AcadTable
+{
+[NVP_Manifest(Text = "Specifies the text style assigned to the row type of a table.", ViewType = "Modifier")]
+[NodeInput("AcadTable", typeof(object))]
+[NodeInput("rowTypes", typeof(int))]
+[NodeInput("bstrName", typeof(string))]
+public class SetTextStyle : INode
+{
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+        dynamic i = ((NodeControl)inputs[0]).Value; i._i.SetTextStyle(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value);
+        return null;
+    }
+}
+}

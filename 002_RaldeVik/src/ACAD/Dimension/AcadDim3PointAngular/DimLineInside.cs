@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using NVP.ExecuteCOM.nanoCAD;
+
+namespace OdaX.AcadDim3PointAngular
+{
+    [NVP_Manifest_Creator.NVP_Manifest(Text = "Specifies or returns whether dimension lines are drawn outside of extension lines.", ViewType = "Data")]
+    [NVP.API.Nodes.NodeInput("AcadDim3PointAngular", typeof(object))]
+    public class DimLineInside : NVP.API.Nodes.INode
+    {
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
+        {
+            dynamic AcadDim3PointAngular = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+
+			return new NVP.API.Nodes.NodeResult(AcadDim3PointAngular._i.DimLineInside, false);
+        }
+    }
+}

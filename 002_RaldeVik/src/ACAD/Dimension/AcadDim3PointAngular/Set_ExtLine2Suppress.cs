@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using NVP.ExecuteCOM.nanoCAD;
+
+namespace OdaX.AcadDim3PointAngular
+{
+    [NVP_Manifest_Creator.NVP_Manifest(Text = "Specifies or returns whether the second extension line displays.", ViewType = "Modifier")]
+    [NVP.API.Nodes.NodeInput("AcadDim3PointAngular", typeof(object))]
+    [NVP.API.Nodes.NodeInput("bSuppress", typeof(object))]
+    public class Set_ExtLine2Suppress : NVP.API.Nodes.INode
+    {
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
+        {
+            dynamic AcadDim3PointAngular = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            AcadDim3PointAngular._i.ExtLine2Suppress = ((NVP.API.Nodes.NodeControl)inputs[1]).Value;
+			return null;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using NVP;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System;
+using System.Collections.Generic;
+
+namespace OdaX.AcadHyperlinks
+{
+    [NVP_Manifest(Text = "Returns the number of items in the collection.", ViewType = "Data")]
+    [NodeInput("AcadHyperlinks", typeof(Object))]
+    public class Count : INode
+    {
+        public NodeResult? Execute(INVPData context, List<NodeResult?> inputs)
+        {
+            dynamic inputHost = inputs[0]!.Value!;
+            return new NodeResult((object)inputHost._i.Count);
+        }
+    }
+}

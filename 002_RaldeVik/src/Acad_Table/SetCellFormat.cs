@@ -1,0 +1,25 @@
+namespace OdaX.AcadTable
+{
+    using System.Collections.Generic;
+    using OdaX;
+		using NVP_Manifest_Creator;
+    using NVP.API.Nodes;
+    using Microsoft.CSharp.RuntimeBinder;
+
+    [NVP_Manifest(Text = "Not implemented. Specifies the cell format of a row and column.", ViewType = "Modifier")]
+    [NodeInput("AcadTable", typeof(object))]
+		[NodeInput("row", typeof(int))]
+		[NodeInput("col", typeof(int))]
+    public class SetCellFormat : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic AcadTable = ((NodeControl)inputs[0]).Value;
+						AcadTable._i.SetCellFormat(
+							((NodeControl)inputs[1]).Value,
+							((NodeControl)inputs[2]).Value
+						);
+						return null;
+        }
+    }
+}

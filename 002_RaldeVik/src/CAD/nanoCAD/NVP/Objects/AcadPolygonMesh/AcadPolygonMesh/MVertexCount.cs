@@ -1,0 +1,15 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadPolygonMesh
+{
+    [NodeInput("AcadPolygonMesh", typeof(object))]
+    [NVP_Manifest(Text = "Returns the number of verticies in the M direction of a polygon mesh.", ViewType = "Data")]
+    public class MVertexCount : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            return new(((dynamic)inputs[0].Value)._i.MVertexCount, false);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using NVP;
+using NVP.API.Nodes;
+using static NVP.API.Nodes.NodeResult;
+using NVP.API;
+using NVP_Manifest_Creator;
+
+
+namespace OdaX.AcadLayout
+{
+    [NVP_Manifest(ViewType = "Data", Text = "Specifies or returns the order of the specified layout.")]
+    [NodeInput("AcadLayout", typeof(object))]
+    public class TabOrder : INode
+    {
+        public NodeResult Execute
+            (
+            INVPData context,
+            List<NodeResult> inputs
+            )
+        {
+            dynamic data = inputs[0].Value;
+
+            return new NodeResult((object)data._i.TabOrder, false);
+        }
+    }
+}

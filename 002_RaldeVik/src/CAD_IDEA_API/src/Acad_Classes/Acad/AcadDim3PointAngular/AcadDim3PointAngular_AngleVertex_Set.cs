@@ -1,0 +1,17 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadDim3PointAngular;
+
+[NVP_Manifest(Text = "Specifies or returns the vertex of the angle measured by the dimension.", ViewType = "Modifier")]
+[NodeInput("AcadDim3PointAngular")]
+[NodeInput("AngleVertex")]
+public class Set_AngleVertex : INode
+{
+    public NodeResult Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)
+    {
+        var _me = (dynamic)inputs[0].Value;
+        _me._i.AngleVertex = inputs[1].Value;
+        return null;
+    }
+}

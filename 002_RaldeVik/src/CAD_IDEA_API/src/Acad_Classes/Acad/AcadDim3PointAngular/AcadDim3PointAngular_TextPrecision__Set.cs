@@ -1,0 +1,17 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadDim3PointAngular;
+
+[NVP_Manifest(Text = "Specifies or returns the number of decimal places for angular dimension text.", ViewType = "Modifier")]
+[NodeInput("AcadDim3PointAngular")]
+[NodeInput("OdaX.AcDimPrecision")]
+public class Set_TextPrecision : INode
+{
+    public NodeResult Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)
+    {
+        var _me = (dynamic)inputs[0].Value;
+        _me._i.TextPrecision = (AcDimPrecision)inputs[1].Value;
+        return null;
+    }
+}

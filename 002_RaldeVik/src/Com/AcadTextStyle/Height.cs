@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadTextStyle
+{
+    [NVP_Manifest(Text = "Height of the attribute, shape, text, or view toolbar or the main application window", ViewType = "Modifier")]
+	[NodeInput(Name: "AcadTextStyle", Types: typeof(Object))]
+	[NodeInput(Name: "Height", Types: typeof(Double))]
+	public class Set_Height : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic AcadTextStyle = ((NodeControl)inputs[0]).Value;
+			(AcadTextStyle._i).Height = ((NodeControl)inputs[1]).Value;
+			return null;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadTextStyle
+{
+    [NVP_Manifest(Text = "Specifies or returns the spacing of characters.", ViewType = "Data")]
+	[NodeInput(Name: "AcadTextStyle", Types: typeof(Object))]
+	public class Width : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic AcadTextStyle = ((NodeControl)inputs[0]).Value;
+			return new((object)AcadTextStyle._i.Width);
+		}
+	}
+}

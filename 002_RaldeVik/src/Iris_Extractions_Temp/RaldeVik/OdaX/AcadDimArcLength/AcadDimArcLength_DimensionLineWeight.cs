@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+
+using System.Runtime.CompilerServices;
+
+using NVP.API;
+using NVP.Core.Expressions;
+using NVP.API.Nodes;
+using NVP.API.Nodes.Attributes;
+using NVP.API.Nodes.Enums;
+using NVP.API.Properties;
+
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadDimArcLength
+{
+    [NVP_Manifest(
+        Text = $@"Specifies or returns the lineweight of dimension lines.",
+        ViewType = $@"Data")]
+    [NodeInput("AcadDimArcLength", typeof(System.Object))]
+
+    public class DimensionLineWeight : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+
+            dynamic outcome = ((NodeControl)inputs[0]).Value;
+            object x = outcome._i.DimensionLineWeight;
+            return new(x, false);
+        }
+    }
+}

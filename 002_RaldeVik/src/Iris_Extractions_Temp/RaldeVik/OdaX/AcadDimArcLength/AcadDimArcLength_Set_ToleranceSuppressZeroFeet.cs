@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+
+using System.Runtime.CompilerServices;
+
+using NVP.API;
+using NVP.Core.Expressions;
+using NVP.API.Nodes;
+using NVP.API.Nodes.Attributes;
+using NVP.API.Nodes.Enums;
+using NVP.API.Properties;
+
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadDimArcLength
+{
+    [NVP_Manifest(
+        Text = $@"Specifies or returns whether zero feet measurements display for tolerance values of dimensions.",
+        ViewType = $@"Modifier")]
+    [NodeInput("AcadDimArcLength", typeof(System.Object))]
+    [NodeInput("bVal", typeof(System.Object))]
+
+    public class Set_ToleranceSuppressZeroFeet : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+
+            dynamic outcome = ((NodeControl)inputs[0]).Value;
+            outcome._i.ToleranceSuppressZeroFeet = ((NodeControl)inputs[1]).Value;
+            return null;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using NVP.API.Nodes;
+using System;
+using System.Collections.Generic;
+using System.Windows;
+
+using NVP_Manifest_Creator;
+using NVP.API.Nodes.Mods;
+using NVP.Common.Nodes.Mods;
+
+namespace McCOM2.McCOMCalculator
+{
+	[NVP_Manifest(ViewType = "Modifier")]
+	[NodeInput("dynamic", typeof(object))]
+	public class McCOMCalculator_Constructor : INode
+	{
+		
+		public IMcCOMCalculator _i = null;
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic _i__tmp = (dynamic)inputs[0].Value;
+			_i = _i__tmp as IMcCOMCalculator;
+			if (_i == null) { throw new Exception("Invalid casting"); }
+			return new NodeResult(this);
+		}
+	}
+}

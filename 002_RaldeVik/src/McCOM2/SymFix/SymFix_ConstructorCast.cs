@@ -1,0 +1,21 @@
+namespace McCOM2.SymFix;
+
+using System.Dynamic;
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+
+[NVP_Manifest(ViewType = "Modifier")]
+[NodeInput("dynamic", typeof(object))]
+public class SymFix_ConstructorCast() : INode
+{
+
+    public ISymFix?               _i;
+
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+        dynamic context2 = ((NodeControl)inputs[0]).Value;
+        _i = context2._i as ISymFix;
+        if(_i == null) throw new Exception("Invalid casting");
+        return new NodeResult(this);
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+using NVP.API.Nodes;
+using NVPSharpReader;
+using NVP.Core.API;
+using NVP.Nodes.RenderNodes;
+using NVP.Core.API.ISharpOglTk;
+
+namespace McCOM2.SymSpdsRange
+{
+	/// <summary>
+	/// Gets the position of the top left corner in the parent table.
+	/// </summary>
+	[NVP_Manifest_Creator.NVP_Manifest(Text = "0x000004b0", ViewType = "Data")]
+	[NodeInput("SymSpdsRange", typeof(Object))]
+	public class BasePosition : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic _i = ((NodeControl)inputs[0]).Value;
+			return new NodeResult(_i._i.BasePosition);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+
+using NVP.API.Nodes;
+using NVPSharpReader;
+using NVP.Core.API;
+using NVP.Nodes.RenderNodes;
+using NVP.Core.API.ISharpOglTk;
+
+namespace McCOM2.SymTable
+{
+	/// <summary>
+	/// Gets the cell at the input point.
+	/// </summary>
+	[NVP_Manifest_Creator.NVP_Manifest(Text = "0x000004cf", ViewType = "Data")]
+	[NodeInput("SymTable", typeof(Object))]
+	[NodeInput("vPoint", typeof(Object))]
+	public class CellFromPoint : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic _i = ((NodeControl)inputs[0]).Value;
+			return new NodeResult(_i._i.CellFromPoint(((NodeControl)inputs[1]).Value));
+		}
+	}
+}

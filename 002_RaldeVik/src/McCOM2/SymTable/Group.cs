@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+
+using NVP.API.Nodes;
+using NVPSharpReader;
+using NVP.Core.API;
+using NVP.Nodes.RenderNodes;
+using NVP.Core.API.ISharpOglTk;
+
+namespace McCOM2.SymTable
+{
+	/// <summary>
+	/// Groups the subcell indicated by its row and colum indices and having the input size.
+	/// </summary>
+	[NVP_Manifest_Creator.NVP_Manifest(Text = "0x000004c6", ViewType = "Modifier")]
+	[NodeInput("SymTable", typeof(Object))]
+	[NodeInput("iRow", typeof(Object))]
+	[NodeInput("iCol", typeof(Object))]
+	[NodeInput("iRowCount", typeof(Object))]
+	[NodeInput("iColCount", typeof(Object))]
+	public class Group : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic _i = ((NodeControl)inputs[0]).Value;
+			_i._i.Group(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value, ((NodeControl)inputs[3]).Value, ((NodeControl)inputs[4]).Value);
+			return null;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace McCOM2.SymGradient
+{
+    [NVP_Manifest(Text = "0x0000025a", ViewType = "Modifier")]
+    [NodeInput("SymGradient", typeof(object))]
+    [NodeInput("pvPoint", typeof(object))]
+    public class Set_Position : NVP.API.Nodes.INode
+    {
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs)
+        {
+            dynamic SymGradient = inputs[0].Value;
+            SymGradient._i.Position = inputs[1].Value;
+            return null;
+        }
+    }
+}

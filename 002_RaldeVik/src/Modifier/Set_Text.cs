@@ -1,0 +1,18 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace McCOM2.SymGradient
+{
+    [NVP_Manifest(Text = "0x0000025f", ViewType = "Modifier")]
+    [NodeInput("SymGradient", typeof(object))]
+    [NodeInput("pbstrValue", typeof(string))]
+    public class Set_Text : NVP.API.Nodes.INode
+    {
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs)
+        {
+            dynamic SymGradient = inputs[0].Value;
+            SymGradient._i.Text = inputs[1].Value;
+            return null;
+        }
+    }
+}

@@ -1,0 +1,143 @@
+using NORDATIX.API;
+using NORDATIX.API.Nodes;
+using NORDATIX_Manifest_Creator;
+using OdaX.Compiler;
+using System;
+using System.Collections.Generic;
+using OdaX;
+using System.Runtime.InteropServices.ComTypes;
+using static NORDATIX.API.NORDATIX_CONST;
+
+namespace OdaX.AcadLWpolyline
+{
+    [NORDATIX_Manifest(Text = "Specifies or returns the constant width for a lightweight polyline.", ViewType = "Data")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    public class ConstantWidth : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            return new NodeResult(_this.ConstantWidth);
+        }
+    }
+    [NORDATIX_Manifest(Text = "Specifies or returns the constant width for a lightweight polyline.", ViewType = "Modifier")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    [NodeInput("ConstantWidth", typeof(object))]
+    public class Set_ConstantWidth : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = ((NodeControl)inputs[0]).Value;
+            _i.ConstantWidth = ((NodeControl)inputs[1]).Value;
+            return null;
+        }
+    }
+    [NORDATIX_Manifest(ViewType = "Data")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    
+    public class SetWidth : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = ((NodeControl)inputs[0]).Value;
+            _i.SetWidth(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value, ((NodeControl)inputs[3]).Value);
+            return null;
+        }
+    }
+    [NORDATIX_Manifest(ViewType = "Data")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    
+    public class GetWidth : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = ((NodeControl)inputs[0]).Value;
+            object? StartWidth;
+            object? EndWidth;
+            _i.GetWidth(((NodeControl)inputs[1]).Value, out StartWidth, out EndWidth);
+            return null;
+        }
+    }
+    [NORDATIX_Manifest(Text = "Returns the value of the Linetype property as a string.", ViewType = "Data")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    public class LineTypeGeneration : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            return new NodeResult(_this.LinetypeGeneration);
+        }
+    }
+    [NORDATIX_Manifest(Text = "Returns the value of the Linetype property as a string.", ViewType = "Modifier")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    [NodeInput("LinetypeGeneration", typeof(bool))]
+    public class Set_LineTypeGeneration : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = ((NodeControl)inputs[0]).Value;
+            _i.LinetypeGeneration = ((NodeControl)inputs[1]).Value;
+            return null;
+        }
+    }
+
+    [NORDATIX_Manifest(ViewType = "Data")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    public class Elevation : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic ss = ((NodeControl)inputs[0]).Value;
+            return new NodeResult(ss.Elevation);
+        }
+    }
+    [NORDATIX_Manifest(ViewType = "Modifier")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    [NodeInput("Elevation", typeof(object))]
+    
+    public class Set_Elevation : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = ((NodeControl)inputs[0]).Value;
+            _i.Elevation = ((NodeControl)inputs[1]).Value;
+            return null;
+        }
+    }
+
+    [NORDATIX_Manifest(Text = "Activates the lightweight polyline for your editing session.", ViewType = "Data")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    public class Update : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value; 
+            _this.Update();
+            return null;
+        }
+    }
+    [NORDATIX_Manifest(Text = "Specifies or returns a bulge between two vertices of a lightweight polyline.", ViewType = "Data")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    [NodeInput("index", typeof(double), Description = "Integer value specifying the desired vertex. Specify a number that is greater than or equal to 1 and less than or equal to the number of vertices in the polyline; alternatively, specify -1 to indicate the most recent vertex.")]
+    public class Bulge : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value; 
+            return new NodeResult(_this.Bulge(((NodeControl)inputs[1]).Value));
+        }
+    }
+    [NORDATIX_Manifest(Text = "Specifies or returns a bulge between two vertices of a lightweight polyline.", ViewType = "Modifier")]
+    [NodeInput("AcadLWpolyline", typeof(object))]
+    [NodeInput("index", typeof(double), Description = "Integer value specifying the desired vertex. Specify a number that is greater than or equal to 1 and less than or equal to the number of vertices in the polyline; alternatively, specify -1 to indicate the most recent vertex.")]
+    [NodeInput("bulge", typeof(double), Description = "Double value specifying a bulge.")]
+    public class Set_Bulge : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            _this.Bulge(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value);
+            return null;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using NORDATIX.API.Nodes;
+using NORDATIX_Manifest_Creator;
+using System;
+using System.Collections.Generic;
+using OdaX.Compiler;
+using System.Runtime.InteropServices.ComTypes;
+using NORDATIX.API;
+using static NORDATIX.API.NORDATIX_CONST;
+
+namespace OdaX.AcadLineTypes
+{
+    [NORDATIX_Manifest(ViewType = "Modifier")]
+    [NodeInput("dynamic", typeof(object))]
+
+    public class AcadLineTypes_Constructor : INode
+    {
+        public IAcadLineTypes? _i;
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            object? obj = ((NodeControl)inputs[0]).Value;
+            _i = obj as IAcadLineTypes;
+            if (_i == null)
+            {
+                throw new Exception("Invalid casting");
+            }
+            return new NodeResult(this, false);
+        }
+    }
+    [NORDATIX_Manifest(ViewType = "Modifier")]
+    [NodeInput("dynamic", typeof(object))]
+
+    public class AcadLineTypes_ConstructorCast : INode
+    {
+        public IAcadLineTypes? _i;
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic obj = ((NodeControl)inputs[0]).Value;
+            _i = obj._i as IAcadLineTypes;
+            if (_i == null)
+            {
+                throw new Exception("Invalid casting");
+            }
+            return new NodeResult(this, false);
+        }
+    }
+  }

@@ -1,0 +1,103 @@
+using Microsoft.CSharp.RuntimeBinder;
+using NORDATIX.API;
+using NORDATIX.API.Nodes;
+using NORDATIX_Manifest_Creator;
+using OdaX.Compiler;
+using System.Collections.Generic;
+using static NORDATIX.API.NORDATIX_CONST;
+
+namespace OdaX.AcadLoftedSurface
+{
+    [NORDATIX_Manifest(Text = "Specifies or returns the magnitude of the first cross-section surface.", ViewType = "Data")]
+    [NodeInput("AcadLoftedSurface", typeof(object))]
+
+    public class StartDraftMagnitude : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            return new NodeResult((object)_this._i.StartDraftMagnitude, false);
+        }
+    }
+    [NORDATIX_Manifest(Text = "Specifies or returns the magnitude of the first cross-section surface.", ViewType = "Modifier")]
+    [NodeInput("AcadLoftedSurface", typeof(object))]
+    [NodeInput("startDraftMag", typeof(double))]
+    public class Set_StartDraftMagnitude : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            _this._i.StartDraftMagnitude = ((NodeControl)inputs[1]).Value;
+            return null;
+        }
+    }
+    [NORDATIX_Manifest(Text = "Specifies or returns the angle of the last cross-section surface.", ViewType = "Data")]
+    [NodeInput("AcadLoftedSurface", typeof(object))]
+
+    public class EndDraftAngle : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            return new NodeResult((object)_this._i.EndDraftAngle, false);
+        }
+    }
+    [NORDATIX_Manifest(Text = "Specifies or returns the angle of the last cross-section surface.", ViewType = "Modifier")]
+    [NodeInput("AcadLoftedSurface", typeof(object))]
+    [NodeInput("EndDraftAngle", typeof(object))]
+    public class Set_EndDraftAngle : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            _this._i.EndDraftAngle = ((NodeControl)inputs[1]).Value;
+            return null;
+        }
+    }
+    [NORDATIX_Manifest(Text = "Specifies or returns the magnitude of the last cross-section surface.", ViewType = "Data")]
+    [NodeInput("AcadLoftedSurface", typeof(object))]
+
+    public class EndDraftMagnitude : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            return new NodeResult((object)_this._i.EndDraftMagnitude, false);
+        }
+    }
+    [NORDATIX_Manifest(Text = "Specifies or returns the magnitude of the last cross-section surface.", ViewType = "Modifier")]
+    [NodeInput("AcadLoftedSurface", typeof(object))]
+    [NodeInput("endDraftMag", typeof(double))]
+    public class Set_EndDraftMagnitude : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            _this._i.EndDraftMagnitude = ((NodeControl)inputs[1]).Value;
+            return null;
+        }
+    }
+    [NORDATIX_Manifest(Text = "Specfies or returns whether the lofted surface is open or closed.", ViewType = "Data")]
+    [NodeInput("AcadLoftedSurface", typeof(object))]
+
+    public class Closed : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            return new NodeResult((object)_this._i.Closed, false);
+        }
+    }
+    [NORDATIX_Manifest(Text = "Specfies or returns whether the lofted surface is open or closed.", ViewType = "Modifier")]
+    [NodeInput("AcadLoftedSurface", typeof(object))]
+    [NodeInput("bClosed", typeof(object))]
+    public class Set_Closed : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _this = ((NodeControl)inputs[0]).Value;
+            _this._i.Closed = ((NodeControl)inputs[1]).Value;
+            return null;
+        }
+    }
+}

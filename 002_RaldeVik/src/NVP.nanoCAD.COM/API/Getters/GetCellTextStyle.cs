@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using BG = OdaX.AcadColor;
+using BE = OdaX.AcadEntities;
+using D = NVP_Manifest_Creator;
+using G = System.Windows.Media;
+namespace OdaX.AcadTable
+{
+    [D.NVP_Manifest(Text = "Returns the text style name of a row and column.", ViewType = "Data")]
+    [NVP.API.Nodes.NodeInputAttribute("AcadTable", typeof(Object))]
+    [NVP.API.Nodes.NodeInputAttribute("row", typeof(Int32))]
+    [NVP.API.Nodes.NodeInputAttribute("col", typeof(Int32))]
+    public class GetCellTextStyle : NVP.API.Nodes.INode
+    {
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
+        {
+            dynamic tb = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            return new NVP.API.Nodes.NodeResult(tb._i.GetCellTextStyle(((NVP.API.Nodes.NodeControl)inputs[1]).Value,
+                ((NVP.API.Nodes.NodeControl)inputs[2]).Value), false);
+        }
+    }
+}

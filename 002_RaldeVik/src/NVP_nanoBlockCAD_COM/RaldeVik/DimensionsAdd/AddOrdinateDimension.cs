@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadBlock
+{
+	[NVP_Manifest(Text = "Creates an ordinate dimension object and adds it to modelspace, paperspace, or a block.",
+		ViewType = "Data"), 
+	NodeInput("AcadBlock", typeof(object)),
+	NodeInput("DefinitionPoint", typeof(object)),
+	NodeInput("LeaderEndPoint", typeof(object)),
+	NodeInput("UseXAxis",typeof(int))]
+	public class AddDimOrdinate : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic block = inputs[0].Value;
+			
+			return new NodeResult(block._i.AddDimOrdinate(inputs[1].Value, inputs[2].Value, inputs[3].Value), false);
+		}
+	}
+}

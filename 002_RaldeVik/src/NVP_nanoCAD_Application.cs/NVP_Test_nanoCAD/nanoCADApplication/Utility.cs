@@ -1,0 +1,29 @@
+using NVP;
+using NVP.API;
+using NVP.API.Nodes;
+using NVP.Core.API.MacroTables;
+using NVP.Properties;
+using NVP.Shape;
+using NVP.Text;
+using NVP.Text.Expressions;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using static System.Collections.Specialized.BitVector32;
+
+namespace nanoCAD.nanoCADApplication
+{
+    [NVP_Manifest(ViewType = "Data",Text = "Gets the Utility object for the application")]
+    [NodeInput("nanoCADApplication", typeof(object))]
+    public class Utility : INode
+    {
+#region INode Interface
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            var nanoCADApplication = (dynamic)inputs[0].Value;
+            return new NodeResult((object)nanoCADApplication._i.Utility);
+        }
+#endregion
+    }
+}

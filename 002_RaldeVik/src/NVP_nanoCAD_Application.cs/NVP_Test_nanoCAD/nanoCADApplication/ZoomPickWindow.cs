@@ -1,0 +1,31 @@
+using NVP;
+using NVP.API;
+using NVP.API.Nodes;
+using NVP.Core.API.MacroTables;
+using NVP.Properties;
+using NVP.Shape;
+using NVP.Text;
+using NVP.Text.Expressions;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using static System.Collections.Specialized.BitVector32;
+
+namespace nanoCAD.nanoCADApplication
+{
+    [NVP_Manifest(ViewType = "Modifier",
+            Text = "Zooms the current viewport to a window defined by points picked on the screen")]
+    [NodeInput("nanoCADApplication", typeof(object))]
+    public class ZoomPickWindow : INode
+    {
+#region INode Interface
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            var nanoCADApplication = (dynamic)inputs[0].Value;
+            nanoCADApplication._i.ZoomPickWindow();
+            return null;
+        }
+#endregion
+    }
+}

@@ -1,0 +1,18 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadDimOrdinate
+{
+    [NVP_Manifest( Text= "Specifies or returns the color of extension lines.", ViewType = "Modifier" )]
+    [NodeInput( key: "AcadDimOrdinate" )]
+    [NodeInput( key: "Type" )]
+    public class Set_ExtensionLineColor : INode
+    {
+        public NodeResult Execute( INVPData context, List<NodeResult> inputs )
+        {
+            dynamic prim = inputs[ 0 ].Value;
+            prim._i.ExtensionLineColor = inputs[ 1 ].Value;
+            return null;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace OdaX.AcadSectionTypeSettings
+{
+    [NVP_Manifest(ViewType = "Data", Text = "Specifies or returns the plot style name of an intersection boundary section.")]
+	[NodeInput("AcadSectionTypeSettings", typeof(object))]
+	public class IntersectionBoundaryPlotStyleName : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic obj = ((NodeControl)inputs[0]).Value;
+			return new NodeResult((object)obj._i.IntersectionBoundaryPlotStyleName, false);
+		}
+	}
+}

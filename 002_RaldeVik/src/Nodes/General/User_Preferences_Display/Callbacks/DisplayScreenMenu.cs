@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace nanoCAD.nanoCADPreferencesDisplay
+{
+    [NVP.API.Nodes.NodeInput("nanoCADPreferencesDisplay", typeof(object))]
+    [NVP_Manifest(Text = "Specifies or returns whether a screen menu displays in the drawing window.", ViewType = "Data")]
+    public class DisplayScreenMenu : INode
+    {
+        public NVP.API.Nodes.NodeResult
+              Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _in0 = ((NodeControl)inputs[0]).Value;
+
+            _in0 = _in0._i;
+
+                       dynamic _out = _in0.DisplayScreenMenu;
+
+            return new NodeResult(_out);
+        }
+
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace nanoCAD.nanoCADPreferencesDisplay
+{
+    [NVP.API.Nodes.NodeInput("nanoCADPreferencesDisplay", typeof(object))]
+    [NVP_Manifest(Text = "Specifies or returns the background color of the drawing window when in modelspace.", ViewType = "Data")]
+    public class GraphicsWinModelBackgrndColor : INode
+    {
+        public NVP.API.Nodes.NodeResult
+              Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _in0 = ((NodeControl)inputs[0]).Value;
+
+            _in0 = _in0._i;
+
+                       dynamic _out = _in0.GraphicsWinModelBackgrndColor;
+
+            return new NodeResult(_out);
+        }
+
+    }
+}

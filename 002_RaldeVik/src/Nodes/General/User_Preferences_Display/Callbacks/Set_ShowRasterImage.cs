@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace nanoCAD.nanoCADPreferencesDisplay
+{
+    [NVP.API.Nodes.NodeInput("nanoCADPreferencesDisplay", typeof(object))]
+    [NVP.API.Nodes.NodeInput("Path", typeof(object))]
+    [NVP_Manifest(Text = "Specifies or returns whether raster images display when using real-time zoom and pan.", ViewType = "Modifier")]
+    public class Set_ShowRasterImage : INode
+    {
+        public NVP.API.Nodes.NodeResult
+              Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _in0 = ((NodeControl)inputs[0]).Value;
+            object _in1 = ((NodeControl)inputs[1]).Value;
+
+            _in0 = _in0._i;
+
+                       _in0.ShowRasterImage = _in1;
+
+            return null;
+        }
+
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadPlotConfiguration
+{
+    [NVP.API.Nodes.NodeInput("AcadPlotConfiguration", typeof(object))]
+    [NVP.API.Nodes.NodeInput("Width", typeof(double))]
+    [NVP.API.Nodes.NodeInput("Height", typeof(double))]
+    [NVP_Manifest(Text = "Returns the width and height of the specified media.", ViewType = "Modifier")]
+    public class GetPaperSize : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult>
+        inputs)
+        {
+            dynamic Selection = ((NodeControl)inputs[0]).Value;
+            Selection._i.GetPaperSize(((NodeControl)inputs[1]).Value,
+            ((NodeControl)inputs[2]).Value);
+            return null;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadPlotConfiguration
+{
+    [NVP.API.Nodes.NodeInput("AcadPlotConfiguration", typeof(object))]
+    [NVP_Manifest(Text = "Specifies or returns whether objects print with settings from the plot configuration file or settings from the drawing.", ViewType = "Data")]
+    public class PlotWithPlotStyles : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult>
+        inputs)
+        {
+            dynamic Selection = ((NodeControl)inputs[0]).Value;
+            return new NodeResult((object)Selection._i.PlotWithPlotStyles, false);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+using NVP.API.TypeExtentions;
+
+namespace OdaX.AcadSolid
+{	
+	[NVP_Manifest(Text = "Specifies or returns the current vertex of a solid.", ViewType = "Data")]
+	[NodeInput("AcadSolid", typeof(Object))]
+	public class Coordinates : INode
+	{	
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic o_AcadSolid = inputs[0].Value;
+			return new NodeResult(o_AcadSolid._i.Coordinates);
+		}
+	}
+}

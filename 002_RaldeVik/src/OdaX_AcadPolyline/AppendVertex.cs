@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using NVP;
+using NVP.API;
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+using NVP.API.Enums;
+using NVP.API.Interfaces;
+using NVP.API.ServerClasses;
+using NVP.API.TableSchema;
+using NVP.Helper_Classes;
+using NVP.Json.Nodes;
+using static NVP.Tests.Unit_Tests;
+
+namespace OdaX.AcadPolyline
+{
+    [NVP_Manifest(ViewType="Modifier", Text="Appends a new vertex to a polyline.")]
+    [NodeInput("AcadPolyline", typeof(object))]
+    [NodeInput("vertex", typeof(object))]
+
+    public class AppendVertex: INode
+    {
+	public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+	{
+		dynamic _AcadPolyline = inputs[0].Value;
+		_AcadPolyline._i.AppendVertex(inputs[1].Value);
+
+		return null;
+	}
+	
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using NVP;
+using NVP.API;
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+using NVP.API.Enums;
+using NVP.API.Interfaces;
+using NVP.API.ServerClasses;
+using NVP.API.TableSchema;
+using NVP.Helper_Classes;
+using NVP.Json.Nodes;
+using static NVP.Tests.Unit_Tests;
+
+namespace OdaX.AcadPolyline
+{
+    [NVP_Manifest(ViewType="Data", Text="Returns the bulge value for a vertex of a polyline.")]
+    [NodeInput("AcadPolyline", typeof(object))]
+    [NodeInput("Index", typeof(int))]
+
+    public class GetBulge: INode
+    {
+	public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+	{
+		dynamic _AcadPolyline = inputs[0].Value;
+		dynamic _GetBulge = _AcadPolyline._i.GetBulge(inputs[1].Value);
+
+		return new NodeResult(_GetBulge,false);
+	}
+	
+    }
+}

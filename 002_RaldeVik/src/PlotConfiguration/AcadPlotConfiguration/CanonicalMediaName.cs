@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadPlotConfiguration
+{
+    /**NVP
+    {
+       "type":"Node",
+       "dllname":"AcadPlotConfiguration",
+       "classname":"CanonicalMediaName",
+       "namespace":"OdaX.AcadPlotConfiguration",
+       "interfaces":
+        [
+            { "interfacename":"INode" }
+        ],
+        "inputs":
+        [
+            {"internalname":"AcadPlotConfiguration", "type":"object", "position":1}
+        ],
+        "outputs":
+        [
+            {"internalname":"Out", "type":"object"}
+        ]
+    }
+    **NVP_END*/
+    [NVP_Manifest(Text = "Specifies or returns the name of the media size.", ViewType = "Data")]
+    [NodeInput("AcadPlotConfiguration", typeof(object))]
+    public class CanonicalMediaName : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic acadPlotConfiguration = inputs[0].Value;
+            return new NodeResult((object)acadPlotConfiguration._i.CanonicalMediaName, false);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+#nullable disable
+
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace OdaX.AcadDimAligned
+{
+  [NodeInput(nameof(AcadDimAligned), typeof(object))]
+  [NVP_Manifest(Text = "Specifies or returns whether the second extension line displays.", ViewType = "Data")]
+  public class ExtLine2Suppress : INode
+  {
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+      dynamic dim = ((NodeControl)inputs[0]).Value;
+
+      return new NodeResult(dim._i.ExtLine2Suppress, false);
+    }
+  }
+}

@@ -1,0 +1,22 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace OdaX.AcadBlock
+{
+    /// <summary>
+    /// Creates a Multiline Text object and adds it to modelspace, paperspace, or a block.
+    /// </summary>
+    [NVP_Manifest(Text = "Creates an Multiline Text object and adds it to modelspace, paperspace, or a block.", ViewType = "Data"), NodeInput("AcadBlock", typeof(object)), NodeInput("InsertionPoint", typeof(object)), NodeInput("Width", typeof(double)), NodeInput("Text", typeof(string))]
+    public class AddMText : INode
+    {
+        /// <summary>
+        /// Creates a Multiline Text object and adds it to modelspace, paperspace, or a block.
+        /// </summary>
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = ((NodeControl)inputs[0]).Value;
+            return new NodeResult(_i._i.AddMText(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value, ((NodeControl)inputs[3]).Value), false);
+        }
+    }
+}

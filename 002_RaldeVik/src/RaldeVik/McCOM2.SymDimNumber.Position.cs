@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP.API.COM;
+using NVP_Manifest_Creator;
+
+namespace McCOM2.SymDimNumber
+{
+    /// <summary>
+    /// Получить положение относительно точки вставки размерного числа.
+    /// </summary>
+    [NVP_Manifest(Text = "0x000001d6", ViewType = "Data")]
+    [NodeInput("SymDimNumber", typeof(System.Object))]
+    public class Position : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic obj_this = ((NodeControl)(inputs[0])).Value;
+            return new NodeResult(obj_this._i.Position, false);
+        }
+    }
+}

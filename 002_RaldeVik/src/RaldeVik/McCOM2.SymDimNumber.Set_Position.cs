@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP.API.COM;
+using NVP_Manifest_Creator;
+
+namespace McCOM2.SymDimNumber
+{
+    /// <summary>
+    /// Утановить положение относительно точки вставки размерного числа.
+    /// </summary>
+    [NVP_Manifest(Text = "0x000001d6", ViewType = "Modifier")]
+    [NodeInput("SymDimNumber", typeof(System.Object))]
+    [NodeInput("pvPoint", typeof(System.Object))]
+    public class Set_Position : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic obj_this = ((NodeControl)(inputs[0])).Value;
+            obj_this._i.Position = ((NodeControl)(inputs[1])).Value;
+            return null;
+        }
+    }
+}

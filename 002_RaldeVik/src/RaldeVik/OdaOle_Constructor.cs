@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+
+namespace OdaX.OdaOle
+{
+	[NVP_Manifest(ViewType = "Modifier")]
+	[NodeInput("dynamic", typeof(object))]
+	public class OdaOle_Constructor : INode
+	{
+		
+		public IOdaOle _i;
+
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			var input1 = ((NodeControl)inputs[0]).Value;
+			_i = input1 as IOdaOle;
+			if (_i == null)
+			{
+				throw (new System.Exception("Invalid casting"));
+			}
+			return new NodeResult(this);
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace OdaX.AcadDatabasePreferences
+{
+    //**********************************************************************
+    // DO NOT REMOVE NODE ATTRIBUTE-------------------------------------------
+    // IF SOMETHING IS BROKEN, CONTACT DEVS-----------------------------------
+    //**********************************************************************
+    [NVP_Manifest(ViewType = "Modifier", Text = @"Specifies or returns whether a document can be edited when it is used as an external reference.")]
+    [NodeInput("AcadDatabasePreferences", typeof(object))]
+    [NodeInput("Edit", typeof(object))]
+    public class Set_XRefEdit : INode
+    {
+        public NodeResult Execute(
+            INVPData context,
+            List<NodeResult> inputs)
+        {
+            var input0 = (dynamic)((NodeControl)inputs[0]).Value;
+            var input1 = (NodeControl)inputs[1];
+
+            input0
+                ._i
+                .XRefEdit
+                    = input1.Value;
+            return null;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadDatabasePreferences
+{
+    //**********************************************************************
+    // DO NOT REMOVE NODE ATTRIBUTE-------------------------------------------
+    // IF SOMETHING IS BROKEN, CONTACT DEVS-----------------------------------
+    //**********************************************************************
+    [NVP_Manifest(ViewType = "Data", Text = @"Specifies or returns whether a document can be edited when it is used as an external reference.")]
+    [NodeInput("AcadDatabasePreferences", typeof(object))]
+    public class XRefEdit : INode
+    {
+        public NodeResult Execute(
+            INVPData context,
+            List<NodeResult> inputs)
+        {
+            var input0 = (dynamic)((NodeControl)inputs[0]).Value;
+
+            return new NodeResult(
+                        input0
+                       ._i
+                       .XRefEdit
+                   );
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using NVP.API;
+using NVP.API.Modular;
+using NVP.API.Nodes;
+
+
+namespace McCOM2.SymSpdsPosition
+{
+    [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier", Text = "0x000004a3")]
+    [NodeInput("SymSpdsPosition", typeof(object))]
+    [NodeInput("pvPoint", typeof(object))]
+	public class Set_Position : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic o0 = ((NodeControl)inputs[0]).Value;
+			o0._i.Position = ((NodeControl)inputs[1]).Value;
+
+			return null;
+		}
+	}
+}

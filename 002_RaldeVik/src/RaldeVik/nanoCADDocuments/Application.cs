@@ -1,0 +1,14 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+namespace nanoCAD.nanoCADDocuments;
+
+[NVP_Manifest(Text = "Gets the Application object", ViewType = "Data")]
+[NodeInputAttribute("nanoCADDocuments", typeof(object))]
+public class Application : INode
+{
+	public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+	{
+		dynamic _this = inputs[0].Value;
+		return new NodeResult(_this._i.Application);
+	}
+}

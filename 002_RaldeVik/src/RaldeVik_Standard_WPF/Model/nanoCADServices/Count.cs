@@ -1,0 +1,30 @@
+using NVP.API.Nodes;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using System.Windows;
+using System.Windows.Controls;
+
+using NVP.Core.API;
+using NVP.MVVM;
+using NVP.Module;
+
+using NVP_Manifest_Creator;
+
+namespace nanoCAD.nanoCADServices
+{
+	[NVP_Manifest(Text = "Gets the number of items in the collection, dictionary, group, or selection set", ViewType = "Data")]
+    [NodeInput("nanoCADServices", typeof(Object))]
+    public class Count : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic nanoCADServices_0_ = inputs[0].Value;
+            
+            
+            return new NodeResult(nanoCADServices_0_._i.Count, false);
+        }
+    }
+
+}

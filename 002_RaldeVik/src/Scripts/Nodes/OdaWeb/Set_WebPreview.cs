@@ -1,0 +1,25 @@
+using NVP_Manifest_Creator;
+
+using NVP.API.Nodes;
+using NVP.API.Node_Operations;
+
+using System.Collections.Generic;
+
+namespace OdaX.OdaLight
+{
+    [NodeInput("OdaLight", typeof(object))]
+    [NodeInput("pVal", typeof(object))]
+    [NVP_Manifest(ViewType = "Modifier")]
+    public class Set_WebPreview : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+
+            dynamic ThisValue = inputs[0].Value;
+            ThisValue._i.WebPreview = inputs[1].Value;
+
+            return null;
+        }
+
+    }
+}

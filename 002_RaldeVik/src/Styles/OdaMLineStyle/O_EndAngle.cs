@@ -1,0 +1,35 @@
+using NVP;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System;
+using System.Collections.Generic;
+
+namespace OdaX.OdaMLineStyle
+{
+    [NVP_Manifest(Text = "property EndAngle", ViewType = "Data")]
+    [NodeInput("OdaMLineStyle", typeof(Object))]
+    public class EndAngle : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic obj = inputs[0].Value;
+
+            return new NodeResult((object)obj._i.EndAngle);
+        }
+    }
+
+    [NVP_Manifest(Text = "property EndAngle", ViewType = "Modifier")]
+    [NodeInput("OdaMLineStyle", typeof(Object))]
+    [NodeInput("pVal")]
+    public class Set_EndAngle : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic obj1 = inputs[0].Value;
+            object obj2 = inputs[1].Value;
+            obj1._i.EndAngle = obj2;
+
+            return default;
+        }
+    }
+}

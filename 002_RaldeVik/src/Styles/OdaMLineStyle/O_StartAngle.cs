@@ -1,0 +1,23 @@
+using NVP;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System;
+using System.Collections.Generic;
+
+namespace OdaX.OdaMLineStyle
+{
+    [NVP_Manifest(Text = "property StartAngle", ViewType = "Modifier")]
+    [NodeInput("OdaMLineStyle", typeof(Object))]
+    [NodeInput("pVal")]
+    public class Set_StartAngle : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic obj1 = inputs[0].Value;
+            object obj2 = inputs[1].Value;
+            obj1._i.StartAngle = obj2;
+
+            return default;
+        }
+    }
+}

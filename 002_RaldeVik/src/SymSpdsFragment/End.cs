@@ -1,0 +1,19 @@
+using Microsoft.CSharp.RuntimeBinder;
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace McCOM2.SymSpdsFragment
+{
+    [NVP_Manifest(Text = "0x0000036c", ViewType = "Data")]
+    [NodeInputAttribute("SymSpdsFragment", typeof(Object))]
+    public class End : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic obj = inputs[0].Value;
+            return new NodeResult((object)obj._i.End, reset: false);
+        }
+    }
+}

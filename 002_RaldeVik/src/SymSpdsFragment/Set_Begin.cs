@@ -1,0 +1,21 @@
+using Microsoft.CSharp.RuntimeBinder;
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace McCOM2.SymSpdsFragment
+{
+    [NVP_Manifest(Text = "0x00000367", ViewType = "Modifier")]
+    [NodeInputAttribute("SymSpdsFragment", typeof(Object))]
+    [NodeInput("pvPoint", typeof(Object))]
+    public class Set_Begin : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic obj = inputs[0].Value;
+            obj._i.Begin = inputs[1].Value;
+            return null;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using Microsoft.CSharp.RuntimeBinder;
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+using System.Diagnostics.CodeAnalysis;
+using OdaX.AcadDimAngular;
+
+namespace OdaX.AcadDimAngular
+{
+  [NodeInput("AcadDimAngular", typeof (object))]
+  [NodeInput("lweight", typeof (object))]
+  [NVP_Manifest(Text = "Specifies or returns the lineweight of extension lines.", ViewType = "Modifier")]
+  public class Set_ExtensionLineWeight : INode
+  {
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+      ((dynamic) inputs[0].Value)._i.ExtensionLineWeight = (object) inputs[1].Value;
+      return (NodeResult) null;
+    }
+  }
+}

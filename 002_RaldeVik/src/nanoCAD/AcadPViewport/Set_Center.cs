@@ -1,0 +1,21 @@
+using NVP;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System;
+using System.Collections.Generic;
+
+namespace OdaX.AcadPViewport
+{
+    [NVP_Manifest(Text = "Specifies or returns the x, y, and z coordinates of a paperspace viewports's center point.", ViewType = "Modifier")]
+    [NodeInput("AcadPViewport", typeof(Object))]
+    [NodeInput("CenterPoint", typeof(Object))]
+    public class Set_Center : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = inputs[0].Value;
+            _i._i.Center = inputs[1].Value;
+            return null;
+        }
+    }
+}

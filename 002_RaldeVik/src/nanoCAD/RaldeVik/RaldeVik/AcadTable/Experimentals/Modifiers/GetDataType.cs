@@ -1,0 +1,28 @@
+using NVP_Manifest_Creator;
+using NVP.Core.Utility;
+using NVP.API.Nodes;
+using NVP.API.Extensions;
+
+using System.Collections.Generic;
+
+
+namespace OdaX.AcadTable
+{
+    [NVP_Manifest(
+        Text = "Not implemented. Returns the row data type and unit type for the specified row type.",
+        ViewType = "Modifier"
+    )]
+    [NVP.API.Nodes.NodeInput("AcadTable", typeof(object))]
+    [NVP.API.Nodes.NodeInput("OdaX.AcRowType",typeof(object))]
+    [NVP.API.Nodes.NodeInput("OdaX.AcValueDataType",typeof(object))]
+    [NVP.API.Nodes.NodeInput("OdaX.AcValueUnitType", typeof(object))]
+    public class GetDataType : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = inputs[0].Value;
+            _i._i.GetDataType((AcRowType)inputs[1].Value, (AcValueDataType)inputs[2].Value, (AcValueUnitType)inputs[3].Value);
+            return null;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using NVP_Manifest_Creator;
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+
+namespace nanoCAD.nanoCADPreferencesSystem
+{
+    [NVP.API.Nodes.NodeInput("dynamic", typeof(object))]
+    [NVP_Manifest(ViewType = "Modifier")]
+    public class nanoCADPreferencesSystem_Constructor : NVP.API.Nodes.INode
+    {
+        public InanoCADPreferencesSystem _i;
+
+        public NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
+        {
+            object _obj_ = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            if (_obj_ is InanoCADPreferencesSystem)
+                _i = (InanoCADPreferencesSystem)_obj_;
+            else
+                throw new Exception("Invalid casting");
+            return new NodeResult(this);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+using System.Security.Cryptography.X509Certificates;
+
+namespace OdaX.AcadDimRotated 
+{
+    [NVP_Manifest(Text = "Specifies or returns the lineweight of dimension lines.", ViewType = "Modifier")]
+    [NVP.API.Nodes.NodeInput("AcadDimRotated", typeof(object))]
+    [NVP.API.Nodes.NodeInput("weight", typeof(object))]
+    public class Set_DimensionLineWeight : INode
+    {
+        public NodeResult Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)
+        {
+            object obj = (inputs[0] as NodeControl).Value;
+            (obj as dynamic)._i.DimensionLineWeight = (inputs[1] as NodeControl).Value;
+            return null;
+        }
+
+    }
+}

@@ -1,0 +1,14 @@
+namespace nanoCAD.nanoCADPreferencesFiles
+{
+    [NVP_Manifest_Creator.NVP_Manifest(Text = "Specifies or returns the path where the application stores temporary files.", ViewType = "Data")]
+    [NVP.API.Nodes.NodeInput("nanoCADPreferencesFiles", typeof(object))]
+    public class TempFilePath : NVP.API.Nodes.INode
+    {
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs)
+        {
+            dynamic nanoCADPreferencesFiles = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            object tempFilePath = nanoCADPreferencesFiles._i.TempFilePath;
+            return new NVP.API.Nodes.NodeResult(tempFilePath, false);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using NVP.API.Nodes;
+using NVP.Core.API.ISC;
+using System.Collections.Generic;
+using NVP_Manifest_Creator;
+
+namespace OdaX.AcadPViewport
+{
+    [NVP_Manifest(ViewType = "Data",
+        Text = "Specifies or returns the lens length used in perspective viewing for a paperspace viewport.")]
+    [NodeInput("AcadPViewport", typeof(object))]
+    public class LensLength : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic com_obj = inputs[0].Value;
+
+            return new NodeResult((object)com_obj._i.LensLength, false);
+        }
+    }
+}

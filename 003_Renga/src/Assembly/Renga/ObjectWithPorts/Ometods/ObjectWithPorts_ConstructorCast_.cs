@@ -1,0 +1,18 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace Renga.ObjectWithPorts;
+
+[NodeInput("dynamic", typeof(object))]
+[NVP_Manifest(ViewType = "Modifier")]
+public class ObjectWithPorts_ConstructorCast : INode
+{
+    public IObjectWithPorts _i;
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+        dynamic input = ((NodeControl)inputs[0]).Value;
+        _i = input._i as IObjectWithPorts;
+        if (_i == null) throw new Exception("Invalid casting");
+        return new NodeResult(this, false);
+    }
+}

@@ -1,0 +1,21 @@
+using Renga.Curve3D;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace Renga.Curve3D
+{
+    [NVP_Manifest(ViewType = "Data")]
+    [NodeInput("Curve3D", typeof(object))]
+    [NodeInput("point", typeof(object))]
+    public class PointProjection : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            var input = (NodeControl)inputs[0];
+            dynamic _i = input.Value;
+            return new NodeResult(_i._i.PointProjection(((NodeControl)inputs[1]).Value), false);
+        }
+
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.CodeDom;
+using System.Collections.Generic;
+using NVP_Manifest_Creator;
+using NVP.API;
+using NVP.API.Nodes;
+using Object = Renga.Object;
+using System.Security.Policy;
+using Element = Renga.Element;
+
+namespace Renga.RebarStyle
+{
+    [NVP_Manifest(ViewType = "Data")]
+    [NodeInput("RebarStyle", typeof(object))]
+    public class Id : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic input = inputs[0].Value;
+            return new NodeResult(input._i.Id);
+        }
+    }
+}

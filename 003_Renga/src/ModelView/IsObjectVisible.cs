@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+
+namespace Renga.ModelView
+{
+	// META Renga.ModelView.IsObjectVisible
+	[NVP_Manifest(ViewType = "Data")]
+	[NodeInput("ModelView", typeof(object))]
+	[NodeInput("objectId", typeof(int))]
+	public class IsObjectVisible : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic path = ((NodeControl) inputs[0]).Value;
+			object objectId = ((NodeControl) inputs[1]).Value;
+			return new NodeResult((object) path._i.IsObjectVisible(objectId), false);
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using NVP_Manifest_Creator;
+using NVP.API.Nodes;
+
+namespace Renga.ModelView
+{
+	// META Renga.ModelView.ShowObjects
+	[NVP_Manifest(ViewType = "Modifier")]
+	[NodeInput("ModelView", typeof(object))]
+	public class ShowObjects : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic path = ((NodeControl) inputs[0]).Value;
+			path._i.ShowObjects();
+			return null;
+		}
+	}
+}

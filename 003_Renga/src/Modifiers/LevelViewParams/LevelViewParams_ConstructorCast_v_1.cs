@@ -1,0 +1,26 @@
+using NVP.API;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using NVP.Shared;
+using System;
+using System.Collections.Generic;
+
+namespace Renga.LevelViewParams
+{
+    [NVP_ManifestAttribute(ViewType = "Modifier")]
+    [NodeInput("dynamic", typeof(object))]
+    public class LevelViewParams_ConstructorCast : INode
+    {
+        public ILevelViewParams _i = null;
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic input = ((NodeControl)inputs[0]).Value;
+            _i = input._i as ILevelViewParams;
+            if (_i == null)
+            {
+                throw new Exception("Invalid casting");
+            }
+            return new NodeResult(this);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Renga.Grid {
+    [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier")]
+    [NVP.API.Nodes.NodeInput("Grid", typeof(System.Object))]
+    [NVP.API.Nodes.NodeInput("index", typeof(System.Int32))]
+    [NVP.API.Nodes.NodeInput("int*", typeof(System.Object))]
+    [NVP.API.Nodes.NodeInput("int*", typeof(System.Object))]
+    [NVP.API.Nodes.NodeInput("int*", typeof(System.Object))]
+
+    public class GetTriangleComponents : NVP.API.Nodes.INode {
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
+            dynamic _i_3d0786e1c0954d7d8d1d4521366580f6 = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            _i_3d0786e1c0954d7d8d1d4521366580f6.GetTriangleComponents(_i_3d0786e1c0954d7d8d1d4521366580f6._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value, ((NVP.API.Nodes.NodeControl)inputs[4]).Value);
+            return null;
+        }
+
+    }
+}

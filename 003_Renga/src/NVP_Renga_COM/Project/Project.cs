@@ -1,0 +1,20 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+// USER DEFINED USINGS
+using Renga;
+using NVP.COM;
+
+namespace Renga.Project
+{
+    [NVP.API.Nodes.NodeInput("Project", typeof(object))]
+    [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Data")]
+    public class ProjectType : NVP.API.Nodes.INode
+    {
+        public NodeResult Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)
+        {
+            dynamic a = inputs[0].Value;
+            return new NodeResult(a._i.ProjectType, false);
+        }
+    }
+}

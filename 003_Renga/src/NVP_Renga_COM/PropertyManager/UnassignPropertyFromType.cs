@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using NVP_Manifest_Creator;
+using NVP.API;
+using NVP.API.Nodes;
+
+namespace Renga.PropertyManager
+{
+    [NVP_Manifest(ViewType = "Modifier")]
+    [NodeInput("PropertyManager", typeof(object))]
+    [NodeInput("propertyId", typeof(object))]
+    [NodeInput("objectType_", typeof(object))]
+    public class UnassignPropertyFromType : INode 
+    { 
+         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _i = ((NodeControl)inputs[0]).Value;
+            dynamic propertyManager = _i._i;
+            var propertyId = ((NodeControl)inputs[1]).Value;
+            var objectType_ = ((NodeControl)inputs[2]).Value;
+
+            propertyManager.UnassignPropertyFromType(propertyId, objectType_);
+            return null;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+
+namespace Renga.SystemStyleManager
+{
+	[NVP_Manifest(ViewType = "Data")]
+	[NodeInput("SystemStyleManager", typeof(object))]
+	[NodeInput("Id", typeof(int))]
+    public class GetSystemStyle : INode
+    {
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic _i = inputs[0].Value;
+			return new NodeResult(_i._i.GetSystemStyle(inputs[1].Value), false);
+		}
+    }
+}

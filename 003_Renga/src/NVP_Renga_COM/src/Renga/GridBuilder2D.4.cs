@@ -1,0 +1,17 @@
+namespace Renga.Grid {
+    [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier")]
+    [NVP.API.Nodes.NodeInput("Grid", typeof(System.Object))]
+    [NVP.API.Nodes.NodeInput("index", typeof(System.Int32))]
+    [NVP.API.Nodes.NodeInput("pX", typeof(System.Object))]
+    [NVP.API.Nodes.NodeInput("pY", typeof(System.Object))]
+    [NVP.API.Nodes.NodeInput("pZ", typeof(System.Object))]
+
+    public class GetNormalComponents : NVP.API.Nodes.INode {
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
+            dynamic _i_141e7dc25a6c43068d68ff48f5586e4a = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            _i_141e7dc25a6c43068d68ff48f5586e4a.GetNormalComponents(_i_141e7dc25a6c43068d68ff48f5586e4a._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value, ((NVP.API.Nodes.NodeControl)inputs[4]).Value);
+            return null;
+        }
+
+    }
+}

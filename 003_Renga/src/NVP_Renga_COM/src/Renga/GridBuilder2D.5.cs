@@ -1,0 +1,16 @@
+namespace Renga.Grid {
+    [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier")]
+    [NVP.API.Nodes.NodeInput("Grid", typeof(System.Object))]
+    [NVP.API.Nodes.NodeInput("index", typeof(System.Int32))]
+    [NVP.API.Nodes.NodeInput("pX", typeof(System.Object))]
+    [NVP.API.Nodes.NodeInput("pY", typeof(System.Object))]
+
+    public class GetTextureCoordinateComponents : NVP.API.Nodes.INode {
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
+            dynamic _i_4ace990b003048abbb7b5e6ba28ea5a3 = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            _i_4ace990b003048abbb7b5e6ba28ea5a3.GetTextureCoordinateComponents(_i_4ace990b003048abbb7b5e6ba28ea5a3._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value);
+            return null;
+        }
+
+    }
+}

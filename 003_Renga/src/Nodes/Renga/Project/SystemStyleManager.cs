@@ -1,0 +1,16 @@
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace Renga.Project;
+
+[NVP_Manifest(ViewType = "Data")]
+[NodeInput(nameof(Project), typeof(object))]
+public class SystemStyleManager : INode
+{
+    public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+    {
+        dynamic project = ((NodeControl)inputs[0]).Value;
+        object result = project._i.SystemStyleManager;
+        return new NodeResult(result, false);
+    }
+}

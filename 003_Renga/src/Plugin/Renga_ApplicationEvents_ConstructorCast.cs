@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using NVP;
+using NVP.API;
+using NVP.API.Enums;
+using NVP.API.Nodes;
+using NVP.API.Nodes.Custom;
+using NVP_Manifest_Creator;
+using Renga;
+
+namespace Renga.ApplicationEvents
+{
+    [NVP.API.Nodes.NodeInput("dynamic", typeof(object))]
+    [NVP_Manifest(ViewType = "Modifier")]
+    public class ApplicationEvents_ConstructorCast : INode
+    {
+      public _IApplicationEvents _i;
+      public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+      {
+          dynamic _var = inputs[0].Value;
+          this._i = _var._i as _IApplicationEvents;
+          if (_i == null)
+              throw new Exception("Invalid casting");
+                    
+          return new NodeResult(this, false);
+      }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using NVP;
+using NVP.API;
+using NVP.API.Enums;
+using NVP.API.Nodes;
+using NVP.API.Nodes.Custom;
+using NVP_Manifest_Creator;
+using Renga;
+
+namespace Renga.ApplicationEvents
+{
+    
+    [NVP.API.Nodes.NodeInput("ApplicationEvents", typeof(object))]
+    [NVP.API.Nodes.NodeInput("filePath_", typeof(string))]
+    [NVP_Manifest(ViewType = "Modifier")]
+    public class OnProjectSaved : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic CS_i = inputs[0].Value;
+            CS_i._i.OnProjectSaved(inputs[1].Value);
+            return null;
+        }
+    }
+}

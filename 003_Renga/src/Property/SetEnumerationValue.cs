@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace Renga.Property
+{
+    /// <summary>
+    /// Set enumeration value.
+    /// </summary>
+    [NVP_Manifest(ViewType = "Modifier")]
+    [NodeInput("Property", typeof(object))]
+    [NodeInput("value_", typeof(String))]
+    public class SetEnumerationValue : INode
+    {
+        public NodeResult? Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic property0 = inputs[0].Value;
+            
+            property0._i.SetEnumerationValue(inputs[1].Value);
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace Renga.Property
+{
+    /// <summary>
+    /// Set integer value.
+    /// </summary>
+    [NVP_Manifest(ViewType = "Modifier")]
+    [NodeInput("Property", typeof(object))]
+    [NodeInput("value_", typeof(Int32))]
+    public class SetIntegerValue : INode
+    {
+        public NodeResult? Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic property0 = inputs[0].Value;
+            
+            property0._i.SetIntegerValue(inputs[1].Value);
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Renga;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System.Linq.Expressions;
+using NVP_COM_Common;
+
+namespace Renga.EquipmentStyleManager
+{
+    [NVP_Manifest(ViewType = "Data")]
+    [NodeInput("EquipmentStyleManager", typeof(object))]
+    [NodeInput("Id", typeof(int))]
+    public class Contains : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic input_EquipmentStyleManager = ((NodeControl)inputs[0]).Value;
+            object Id_output = input_EquipmentStyleManager._i.Contains(((NodeControl)inputs[1]).Value);
+            return new NodeResult(Id_output, false);
+        }
+    }
+}

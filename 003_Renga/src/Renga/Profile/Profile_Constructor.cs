@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+
+namespace Renga.Profile
+{
+	[NVP_Manifest(ViewType = "Modifier"), NodeInput("dynamic", typeof(object))]
+	public class Profile_Constructor : INode
+	{
+		public IProfile _i;
+
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			object obj = ((NodeControl)inputs[0]).Value;
+			_i = (obj as IProfile);
+			if (_i == null)
+				{ throw new Exception("Invalid casting"); }
+			return new NodeResult(this, false);
+		}
+	}
+}

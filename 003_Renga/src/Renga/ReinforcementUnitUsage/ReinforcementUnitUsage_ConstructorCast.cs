@@ -1,0 +1,28 @@
+using System;
+using ZenroRio.NVP.COM.AncillaryModificators;
+using NVP.API.IfcUtils.CommonExtensions;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP.API.Interfaces;
+using NVP.API.Services;
+using NVP_COM_Common;
+
+namespace Renga.ReinforcementUnitUsage
+{
+	[NVP_Manifest(ViewType = "Modifier")]
+	[NodeInput("dynamic", typeof(object))]
+	public class ReinforcementUnitUsage_ConstructorCast : INode
+	{
+		public IReinforcementUnitUsage _i;
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic o = (inputs[0] as NodeControl).Value;
+			_i = o._i as IReinforcementUnitUsage;
+			if (_i == null)
+				throw new Exception("Invalid casting");
+			
+			return new NodeResult(this, false);
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using ZenroRio.NVP.COM.AncillaryModificators;
+using NVP.API.IfcUtils.CommonExtensions;
+using NVP_Manifest_Creator;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+using NVP.API.Interfaces;
+using NVP.API.Services;
+using NVP_COM_Common;
+
+namespace Renga.Room
+{
+	[NVP_Manifest(ViewType = "Data")]
+	[NodeInput("Room", typeof(object))]
+	public class MarkerPosition : INode
+	{
+		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+		{
+			dynamic o = (inputs[0] as NodeControl).Value;
+			return new NodeResult(o._i.MarkerPosition, false);
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using NVP.API;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
+using System;
+using System.Collections.Generic;
+
+namespace Renga.Mesh
+{
+    [NVP_Manifest(ViewType = "Data")]
+    [NodeInput("Mesh", typeof(Object))]
+    public class GridCount : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic _val = ((NodeControl)inputs[0]).Value;
+            return new NodeResult((object)_val._i.GridCount, false);
+        }
+    }
+}

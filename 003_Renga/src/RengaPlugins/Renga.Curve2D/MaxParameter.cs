@@ -1,0 +1,16 @@
+using NVP.API.Nodes;
+using Renga;
+
+namespace Renga.Curve2D
+{
+    [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Data")]
+    [NodeInput("Curve2D", typeof(Object))]
+    public class MaxParameter : INode
+    {
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic curveDouble = ((NodeControl)inputs[0]).Value;
+            return new NodeResult(curveDouble._i.MaxParameter,false);
+        }
+    }
+}

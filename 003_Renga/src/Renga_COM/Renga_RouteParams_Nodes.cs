@@ -1,0 +1,25 @@
+using NVP.API.Nodes;
+using NVP_COM_Common.Attributes;
+using NVP_Manifest_Creator;
+using System;
+using System.Collections.Generic;
+using Attributes = NVP_Manifest_Creator.Attributes;
+using Type = System.Type;
+
+namespace Renga.RouteParams
+{
+    [NVP_Manifest(ViewType = NVP_ViewType.Modifier)]
+    [NodeInput("dynamic", typeof(object))]
+    public class RouteParams_Constructor : INode
+    {
+        public IRouteParams _i;
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            var dynamic = (object)inputs[0].Value;
+            this._i = dynamic as IRouteParams;
+            if (this._i == null)
+            { throw new Exception("Invalid casting"); }
+            return new NodeResult(this);
+        }
+    }
+}
