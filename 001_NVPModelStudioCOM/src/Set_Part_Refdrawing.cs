@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using NVP_Manifest_Creator;
 using NVP.API.Nodes;
-using NVP.Core.API;
 
 namespace mdsUnitsLib.MDSParametricEnt
 {

@@ -3,12 +3,7 @@ namespace allaFen.WrMpInsul {
     using System;
     using System.Linq;
     using NVP.API.Nodes;
-    using NVP.Core.Nodes;
     using allaFen.WrMpInsul;
-    using Architecture.INVPAIData.Common.Entities.Structures;
-    using Architecture.Mechanical.Common.Entities.BoundingBoxes;
-    using Architecture.Mechanical;
-    using Architecture.Mechanical.Interfaces;
     using System.Collections.Generic;
     
     

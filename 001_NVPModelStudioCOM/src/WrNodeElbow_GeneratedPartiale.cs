@@ -1,12 +1,7 @@
 namespace allaFen.WrNodeElbow {
     using System.Collections.Generic;
     using NVP.API.Nodes;
-    using NVP.Core.Nodes;
     using allaFen.WrNodeElbow;
-    using Architecture.INVPAIData.Common.Entities.Structures;
-    using Architecture.Mechanical.Common.Entities.BoundingBoxes;
-    using Architecture.Mechanical;
-    using Architecture.Mechanical.Interfaces;
     using System.Collections.Generic;
     
     

@@ -9,7 +9,7 @@ using NVP.API.Nodes;
 ///            Text:'Тип - IBlockReference'
 ///            Description:'Тип - IBlockReference'
 ///            ViewType:'Modifier' </summary>
-[NVP_Manifest(ViewType = Views.Modifier)]
+[NVP_Manifest(ViewType = "Modifier")]
 [NodeInput("dynamic", typeof(object))]
 public class AcadBlockReference_ConstructorCast : INode
 {

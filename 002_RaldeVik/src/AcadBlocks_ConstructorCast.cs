@@ -9,7 +9,7 @@ using NVP.API.Nodes;
 ///            Text:'Тип - IBlocks'
 ///            Description:'Тип - IBlocks'
 ///            ViewType:'Modifier' </summary>
-[NVP_Manifest(ViewType = Views.Modifier)]
+[NVP_Manifest(ViewType = "Modifier")]
 [NodeInput("dynamic", typeof(object))]
 public class AcadBlocks_ConstructorCast : INode
 {

@@ -8,7 +8,7 @@ namespace OdaX.AcadBlocks;
 ///            Text:'Creates an object and adds it to the collection, block, dictionary, group, or selection set.'
 ///            Description:'Creates an object and adds it to the collection, block, dictionary, group, or selection set.'
 ///            ViewType:'Data' </summary>
-[NVP_Manifest(Text= "Creates an object and adds it to the collection, block, dictionary, group, or selection set.", ViewType = Views.Data)]
+[NVP_Manifest(Text= "Creates an object and adds it to the collection, block, dictionary, group, or selection set.", ViewType = "Data")]
 [NodeInput("AcadBlocks", typeof(object))]
 [NodeInput("InsertionPoint", typeof(object))]
 [NodeInput("Name", typeof(string))]

@@ -8,7 +8,7 @@ namespace OdaX.AcadBlocks;
 ///            Text:'Returns the number of items in the collection, block, dictionary, group, or selection set.'
 ///            Description:'Returns the number of items in the collection, block, dictionary, group, or selection set.'
 ///            ViewType:'Data' </summary>
-[NVP_Manifest(Text= "Returns the number of items in the collection, block, dictionary, group, or selection set.", ViewType = Views.Data)]
+[NVP_Manifest(Text= "Returns the number of items in the collection, block, dictionary, group, or selection set.", ViewType = "Data")]
 [NodeInput("AcadBlocks", typeof(object))]
 public class Count : INode
 {

@@ -8,7 +8,7 @@ namespace OdaX.AcadBlocks;
 ///            Text:'Возвращает все Блоки в виде OdaX.AcadBlock'
 ///            Description:'Возвращает все Блоки в виде OdaX.AcadBlock'
 ///            ViewType:'Data' </summary>
-[NVP_Manifest(Text= "Возвращает все Блоки в виде OdaX.AcadBlock", ViewType = Views.Data)]
+[NVP_Manifest(Text= "Возвращает все Блоки в виде OdaX.AcadBlock", ViewType = "Data")]
 [NodeInput("AcadBlocks", typeof(object))]
 public class GetAll_Blocks : INode
 {

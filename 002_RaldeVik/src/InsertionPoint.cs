@@ -8,7 +8,7 @@ namespace OdaX.AcadBlockReference;
 ///            Text:'Specifies or returns the x, y, z coordinates for the insertion point of a block or external reference.'
 ///            Description:'Specifies or returns the x, y, z coordinates for the insertion point of a block or external reference.'
 ///            ViewType:'Data' </summary>
-[NVP_Manifest(Text= "Specifies or returns the x, y, z coordinates for the insertion point of a block or external reference.", ViewType = Views.Data)]
+[NVP_Manifest(Text= "Specifies or returns the x, y, z coordinates for the insertion point of a block or external reference.", ViewType = "Data")]
 [NodeInput("AcadBlockReference", typeof(object))]
 public class InsertionPoint : INode
 {

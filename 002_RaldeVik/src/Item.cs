@@ -8,7 +8,7 @@ namespace OdaX.AcadBlocks;
 ///            Text:'Returns an object at a given index in a collection, block, group, or selection set.'
 ///            Description:'Returns an object at a given index in a collection, block, group, or selection set.'
 ///            ViewType:'Data' </summary>
-[NVP_Manifest(Text= "Returns an object at a given index in a collection, block, group, or selection set.", ViewType = Views.Data)]
+[NVP_Manifest(Text= "Returns an object at a given index in a collection, block, group, or selection set.", ViewType = "Data")]
 [NodeInput("AcadBlocks", typeof(object))]
 [NodeInput("Index", typeof(object))]
 public class Item : INode

@@ -8,7 +8,7 @@ namespace OdaX.AcadCircle;
 ///            Text:'Not implemented. Creates a new circle at a specified distance from an original circle.'
 ///            Description:'Not implemented. Creates a new circle at a specified distance from an original circle.'
 ///            ViewType:'Data' </summary>
-[NVP_Manifest(Text= "Not implemented. Creates a new circle at a specified distance from an original circle.", ViewType = Views.Data)]
+[NVP_Manifest(Text= "Not implemented. Creates a new circle at a specified distance from an original circle.", ViewType = "Data")]
 [NodeInput("AcadCircle", typeof(object))]
 [NodeInput("Distance", typeof(double))]
 public class Offset : INode

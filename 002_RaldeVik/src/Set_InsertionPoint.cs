@@ -8,7 +8,7 @@ namespace OdaX.AcadBlockReference;
 ///            Text:'Specifies or returns the x, y, z coordinates for the insertion point of a block or external reference.'
 ///            Description:'Specifies or returns the x, y, z coordinates for the insertion point of a block or external reference.'
 ///            ViewType:'Modifier' </summary>
-[NVP_Manifest(Text= "Specifies or returns the x, y, z coordinates for the insertion point of a block or external reference.", ViewType = Views.Modifier)]
+[NVP_Manifest(Text= "Specifies or returns the x, y, z coordinates for the insertion point of a block or external reference.", ViewType = "Modifier")]
 [NodeInput("AcadBlockReference", typeof(object))]
 [NodeInput("insPoint", typeof(object))]
 public class Set_InsertionPoint : INode

@@ -26,7 +26,7 @@ namespace OdaX.AcadTableStyle
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _i = ((NodeControl)inputs[0]).Value;
-            return new NodeResult((Object)_i._i.GetBackgroundColor2(((NodeControl)inputs[1]).Value), isList: false);
+            return new NodeResult((Object)_i._i.GetBackgroundColor2(((NodeControl)inputs[1]).Value), false);
         }
     }
     [NVP_Manifest(Text = "Sets the background true color value for the specified cellStyle.", ViewType = "Modifier")]

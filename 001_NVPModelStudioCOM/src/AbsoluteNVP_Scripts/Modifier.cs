@@ -1,7 +1,6 @@
 using ironObjComLib;
 using NVP_Manifest_Creator;
 using NVP.API.Nodes;
-using NVP.Core.API;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using CadLibvCSViperCadLib2_0;
 using NVP.API.Nodes;
-using NVP.API.Views;
 
 namespace allaFen.WrNodeTerminator
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CadLibvCSViperCadLib2_0;
 using NVP.API.Nodes;
 using static System.Net.Mime.MediaTypeNames;
 

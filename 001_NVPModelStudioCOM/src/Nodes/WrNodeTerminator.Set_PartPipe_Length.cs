@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using CadLibvCSViperCadLib2_0;
 using NVP.API.Nodes;
-using NVP.API.Views;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace allaFen.WrNodeTerminator

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NVP;
-using NVP.Shell;
-using NVP.Windows;
 using NVP.API.Nodes;
-using NVP.ShellEx;
 using NVP_Manifest_Creator;
 
 namespace allaFen.WrWeld

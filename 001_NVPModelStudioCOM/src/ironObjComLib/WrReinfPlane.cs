@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 
-using MDP.API;
-using NVP.Core.API;
-using NVP.Nodes_TypeUtils;
-using epi;
 
 using NVP_Manifest_Creator;
 using NVP;

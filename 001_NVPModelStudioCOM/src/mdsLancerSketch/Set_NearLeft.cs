@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using NVP.API.Entities;
-using NVP.API.Extentions;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 

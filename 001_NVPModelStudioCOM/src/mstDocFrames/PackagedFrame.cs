@@ -1,8 +1,6 @@
 using NVP.API.Nodes;
-using NVP.Core.API;
 using NVP;
 using System.Collections.Generic;
-using NVP.Grains;
 using mstProjectCOMLib.mstProjectDocFrame;
 using NVP_Manifest_Creator;
 

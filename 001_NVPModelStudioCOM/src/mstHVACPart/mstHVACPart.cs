@@ -1,10 +1,8 @@
 using NVP.API.Nodes;
-using NVP.Core.API;
 using System;
 using System.Collections.Generic;
 using NVP_Manifest_Creator;
 
-using NVP.Grains;
 
 namespace mstHVACCOMLib.mstHVACPart
 {

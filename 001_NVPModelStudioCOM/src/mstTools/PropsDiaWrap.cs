@@ -1,9 +1,7 @@
 using NVP.API.Nodes;
-using NVP.Core.API;
 using System;
 using System.Collections.Generic;
 using NVP_Manifest_Creator;
-using NVP.Grains;
 using mstProjectCOMLib.mstProjectDocFrame;
 
 

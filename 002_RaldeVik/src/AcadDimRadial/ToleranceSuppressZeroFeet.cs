@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NVP.Core.API;
 using NVP_Manifest_Creator;
 
 

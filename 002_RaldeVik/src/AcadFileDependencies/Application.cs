@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using NVP.API.Nodes;
-using Nvp.API.Runtimes;
-using NVP.API.Plugins;
 using NVP_Manifest_Creator;
 
 namespace OdaX.AcadFileDependencies

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NVP.API.Nodes;
-using Nvp.API.Runtimes;
-using NVP.API.Plugins;
 using NVP_Manifest_Creator;
 
 namespace OdaX.AcadFileDependencies

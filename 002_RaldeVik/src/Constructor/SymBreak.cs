@@ -4,7 +4,7 @@ namespace McCOM2.SymBreak
 	/// Прихват текущего объекта
 	/// </summary>
 	[NVP_Manifest_Creator.NVP_Manifest(
-						ViewType = NVP.API.Nodes.Attributes.NodeView.MODIFIER)]
+						ViewType = "Modifier")]
     [NVP.API.Nodes.NodeInput("dynamic", typeof(object))]
     public class SymBreak_Constructor : NVP.API.Nodes.INode
     {
@@ -25,7 +25,7 @@ namespace McCOM2.SymBreak
 	/// Прихват текущего объекта
 	/// </summary>
 	[NVP_Manifest_Creator.NVP_Manifest(
-						ViewType = NVP.API.Nodes.Attributes.NodeView.MODIFIER)]
+						ViewType = "Modifier")]
     [NVP.API.Nodes.NodeInput("dynamic", typeof(object))]
     public class SymBreak_ConstructorCast : NVP.API.Nodes.INode
 	{
@@ -47,7 +47,7 @@ namespace McCOM2.SymBreak
 	/// </summary>
 	[NVP_Manifest_Creator.NVP_Manifest(
 						Text = "Смещение в точку для вставки",
-						ViewType = NVP.API.Nodes.Attributes.NodeView.DATA)]
+						ViewType = "Data")]
     [NVP.API.Nodes.NodeInput("SymBreak", typeof(object))]
     public class PositionTop : NVP.API.Nodes.INode
     {
@@ -62,7 +62,7 @@ namespace McCOM2.SymBreak
 	/// </summary>
 	[NVP_Manifest_Creator.NVP_Manifest(
 						Text = "Смещение в точку для вставки",
-						ViewType = NVP.API.Nodes.Attributes.NodeView.MODIFIER)]
+						ViewType = "Modifier")]
     [NVP.API.Nodes.NodeInput("SymBreak", typeof(object))]
     [NVP.API.Nodes.NodeInput("pvPoint", typeof(object))]
     public class Set_PositionTop : NVP.API.Nodes.INode
@@ -79,7 +79,7 @@ namespace McCOM2.SymBreak
 	/// </summary>
 	[NVP_Manifest_Creator.NVP_Manifest(
 						Text = "Смещение в точку для удаления",
-						ViewType = NVP.API.Nodes.Attributes.NodeView.DATA)]
+						ViewType = "Data")]
     [NVP.API.Nodes.NodeInput("SymBreak", typeof(object))]
     public class PositionBottom : NVP.API.Nodes.INode
     {

@@ -5,7 +5,7 @@ namespace McCOM2.SymDimAngle
     /// </summary>
     [NVP_Manifest_Creator.NVP_Manifest(
 						Text = "Установить тип стрелки",
-						ViewType = NVP.API.Nodes.Attributes.NodeView.MODIFIER)]
+						ViewType = "Modifier")]
     [NVP.API.Nodes.NodeInput("SymDimAngle", typeof(object))]
     [NVP.API.Nodes.NodeInput("McCOM2.ArrowType", typeof(object))]
     public class Set_Arrow2 : NVP.API.Nodes.INode
@@ -22,7 +22,7 @@ namespace McCOM2.SymDimAngle
 	/// </summary>
 	[NVP_Manifest_Creator.NVP_Manifest(
 						Text = "Положение точки определения величины",
-						ViewType = NVP.API.Nodes.Attributes.NodeView.DATA)]
+						ViewType = "Data")]
     [NVP.API.Nodes.NodeInput("SymDimAngle", typeof(object))]
     public class Center : NVP.API.Nodes.INode
     {
@@ -37,7 +37,7 @@ namespace McCOM2.SymDimAngle
 	/// </summary>
 	[NVP_Manifest_Creator.NVP_Manifest(
 						Text = "Положение точки определения величины",
-						ViewType = NVP.API.Nodes.Attributes.NodeView.MODIFIER)]
+						ViewType = "Modifier")]
     [NVP.API.Nodes.NodeInput("SymDimAngle", typeof(object))]
     [NVP.API.Nodes.NodeInput("pvPoint", typeof(object))]
     public class Set_Center : NVP.API.Nodes.INode
@@ -54,7 +54,7 @@ namespace McCOM2.SymDimAngle
 	/// </summary>
 	[NVP_Manifest_Creator.NVP_Manifest(
 						Text = "Положение размерной линии",
-						ViewType = NVP.API.Nodes.Attributes.NodeView.DATA)]
+						ViewType = "Data")]
     [NVP.API.Nodes.NodeInput("SymDimAngle", typeof(object))]
     public class LinePosition : NVP.API.Nodes.INode
     {
@@ -69,7 +69,7 @@ namespace McCOM2.SymDimAngle
 	/// </summary>
 	[NVP_Manifest_Creator.NVP_Manifest(
 						Text = "Положение размерной линии",
-						ViewType = NVP.API.Nodes.Attributes.NodeView.MODIFIER)]
+						ViewType = "Modifier")]
     [NVP.API.Nodes.NodeInput("SymDimAngle", typeof(object))]
     [NVP.API.Nodes.NodeInput("pvPoint", typeof(object))]
     public class Set_LinePosition : NVP.API.Nodes.INode

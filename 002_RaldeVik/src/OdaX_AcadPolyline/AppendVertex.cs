@@ -3,13 +3,6 @@ using NVP;
 using NVP.API;
 using NVP_Manifest_Creator;
 using NVP.API.Nodes;
-using NVP.API.Enums;
-using NVP.API.Interfaces;
-using NVP.API.ServerClasses;
-using NVP.API.TableSchema;
-using NVP.Helper_Classes;
-using NVP.Json.Nodes;
-using static NVP.Tests.Unit_Tests;
 
 namespace OdaX.AcadPolyline
 {

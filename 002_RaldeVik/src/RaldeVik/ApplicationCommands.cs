@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using NVP.API.Structures;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using NVP.Core;
 using System.Linq.Expressions;
 
 using nanoCAD.nanoCADApplication;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NVP.API.Nodes;
-using NVP.API.COM;
 using NVP_Manifest_Creator;
 
 namespace McCOM2.SymDimNumber

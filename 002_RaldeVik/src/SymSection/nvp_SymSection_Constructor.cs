@@ -1,6 +1,5 @@
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using NXCAD;
 using System;
 using System.Collections.Generic;
 

@@ -24,7 +24,7 @@ namespace McCOM2.SymSpdsFragment
                 throw new Exception("Invalid casting");
             }
 
-            return new NodeResult(this, reset: false);
+            return new NodeResult(this, false);
         }
     }
 }
@@ -48,7 +48,7 @@ namespace McCOM2.SymSpdsFragment
                 throw new Exception("Invalid casting");
             }
 
-            return new NodeResult(this, reset: false);
+            return new NodeResult(this, false);
         }
     }
 }

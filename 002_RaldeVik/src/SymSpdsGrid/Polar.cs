@@ -13,7 +13,7 @@ namespace McCOM2.SymSpdsGrid
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic obj = inputs[0].Value;
-            return new NodeResult((object)obj._i.Polar, reset: false);
+            return new NodeResult((object)obj._i.Polar, false);
         }
     }
 }

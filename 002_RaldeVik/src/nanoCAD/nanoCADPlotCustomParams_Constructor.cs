@@ -2,18 +2,12 @@ using System;
 using System.Collections.Generic;
 
 using NVP;
-using NVP.Core;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using NVP.API.NanoCAD.PropertySuite;
 
 namespace nanoCAD.nanoCADPlotCustomParams
 {
-    #if !DEBUG
-    [NVP_Manifest(Method = "Constructor", ViewType = "Modifier")]
-    #else
     [NVP_Manifest(ViewType = "Modifier")]
-    #endif
     [NodeInput("dynamic", typeof(object))]
     public class nanoCADPlotCustomParams_Constructor:
         INode

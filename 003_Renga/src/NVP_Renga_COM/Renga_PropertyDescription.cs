@@ -1,7 +1,6 @@
 using NVP;
 using NVP.API;
 using NVP.API.Nodes;
-using NVP.COM;
 using NVP_Manifest_Creator;
 using Renga;
 using System;

@@ -1,12 +1,10 @@
 using NVP;
 using NVP.API;
 using NVP.API.Nodes;
-using NVP.COM;
 using NVP_Manifest_Creator;
 using Renga;
 using System.Collections.Generic;
 using System.Dynamic;
-using IPropertyManager = global::Renga.IPropertyManager;
 
 namespace Renga.PropertyManager
 {

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using NVP;
 using NVP.API;
-using NVP.API.Enums;
 using NVP.API.Nodes;
-using NVP.API.Nodes.Custom;
 using NVP_Manifest_Creator;
 using Renga;
 

@@ -2,7 +2,6 @@ using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 using System.Collections.Generic;
 using Renga.Project;
-using NVP.COM;
 
 namespace Renga.Project
 {

@@ -3,7 +3,6 @@ using NVP_Manifest_Creator;
 using System;
 using System.Collections.Generic;
 using Renga.Project;
-using NVP.COM;
 
 namespace Renga.Project
 {

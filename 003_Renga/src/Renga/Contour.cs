@@ -1,5 +1,4 @@
 using NVP.API.Nodes;
-using NVP_COM_Common;
 using NVP_Manifest_Creator;
 using System.Collections.Generic;
 

@@ -1,14 +1,12 @@
 using NVP.API.Nodes;
-using NVP_COM_Common.Attributes;
 using NVP_Manifest_Creator;
 using System;
 using System.Collections.Generic;
-using Attributes = NVP_Manifest_Creator.Attributes;
 using Type = System.Type;
 
 namespace Renga.RouteParams
 {
-    [NVP_Manifest(ViewType = NVP_ViewType.Modifier)]
+    [NVP_Manifest(ViewType = "Modifier")]
     [NodeInput("dynamic", typeof(object))]
     public class RouteParams_Constructor : INode
     {

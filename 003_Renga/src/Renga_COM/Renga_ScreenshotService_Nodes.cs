@@ -4,12 +4,11 @@ using Renga.ModelObject;
 using Renga.ScreenshotSettings;
 using System;
 using System.Collections.Generic;
-using Attributes = NVP_Manifest_Creator.Attributes;
 using Type = System.Type;
 
 namespace Renga.ScreenshotService
 {
-    [NVP_Manifest(ViewType = NVP_ViewType.Modifier)]
+    [NVP_Manifest(ViewType = "Modifier")]
     [NodeInput("dynamic", typeof(object))]
     public class ScreenshotService_Constructor : INode
     {
@@ -25,7 +24,7 @@ namespace Renga.ScreenshotService
         }
     }
 
-    [NVP_Manifest(ViewType = NVP_ViewType.Modifier)]
+    [NVP_Manifest(ViewType = "Modifier")]
     [NodeInput("dynamic", typeof(object))]
     public class ScreenshotService_ConstructorCast : INode
     {
@@ -41,7 +40,7 @@ namespace Renga.ScreenshotService
         }
     }
 
-    [NVP_Manifest(ViewType = NVP_ViewType.Data)]
+    [NVP_Manifest(ViewType = "Data")]
     [NodeInput("ScreenshotService", typeof(object))]
     [NodeInput("pSettings", typeof(object))]
     public class MakeScreenshot : INode
@@ -53,7 +52,7 @@ namespace Renga.ScreenshotService
         }
     }
 
-    [NVP_Manifest(ViewType = NVP_ViewType.Data)]
+    [NVP_Manifest(ViewType = "Data")]
     [NodeInput("ScreenshotService", typeof(object))]
     public class CreateSettings : INode
     {

@@ -3,12 +3,11 @@ using NVP_Manifest_Creator;
 using Renga.ModelObject;
 using System;
 using System.Collections.Generic;
-using Attributes = NVP_Manifest_Creator.Attributes;
 using Type = System.Type;
 
 namespace Renga.ScreenshotSettings
 {
-    [NVP_Manifest(ViewType = NVP_ViewType.Modifier)]
+    [NVP_Manifest(ViewType = "Modifier")]
     [NodeInput("dynamic", typeof(object))]
     public class ScreenshotSettings_Constructor : INode
     {
@@ -24,7 +23,7 @@ namespace Renga.ScreenshotSettings
         }
     }
 
-    [NVP_Manifest(ViewType = NVP_ViewType.Modifier)]
+    [NVP_Manifest(ViewType = "Modifier")]
     [NodeInput("dynamic", typeof(object))]
     public class ScreenshotSettings_ConstructorCast : INode
     {
@@ -40,7 +39,7 @@ namespace Renga.ScreenshotSettings
         }
     }
 
-    [NVP_Manifest(ViewType = NVP_ViewType.Modifier)]
+    [NVP_Manifest(ViewType = "Modifier")]
     [NodeInput("ScreenshotSettings", typeof(object))]
     [NodeInput("pWidth", typeof(int))]
     public class Set_Width : INode
@@ -53,7 +52,7 @@ namespace Renga.ScreenshotSettings
         }
     }
 
-    [NVP_Manifest(ViewType = NVP_ViewType.Data)]
+    [NVP_Manifest(ViewType = "Data")]
     [NodeInput("ScreenshotSettings", typeof(object))]
     public class Width : INode
     {
@@ -64,7 +63,7 @@ namespace Renga.ScreenshotSettings
         }
     }
 
-    [NVP_Manifest(ViewType = NVP_ViewType.Modifier)]
+    [NVP_Manifest(ViewType = "Modifier")]
     [NodeInput("ScreenshotSettings", typeof(object))]
     [NodeInput("pHeight", typeof(int))]
     public class Set_Height : INode
@@ -77,7 +76,7 @@ namespace Renga.ScreenshotSettings
         }
     }
 
-    [NVP_Manifest(ViewType = NVP_ViewType.Data)]
+    [NVP_Manifest(ViewType = "Data")]
     [NodeInput("ScreenshotSettings", typeof(object))]
     public class Height : INode
     {

@@ -3,13 +3,12 @@ using NVP_Manifest_Creator;
 using Renga.ModelObject;
 using System;
 using System.Collections.Generic;
-using Attributes = NVP_Manifest_Creator.Attributes;
 using Type = System.Type;
 
 namespace Renga.Selection
 {
     [NVP_Manifest(Text = "Осществляет выбор объектов модели в виде списка ModelObject_Constructor для заданного типа объекта",
-        ViewType = NVP_ViewType.Modifier)]
+        ViewType = "Modifier")]
     [NodeInput("Model", typeof(object))]
     [NodeInput("Renga.ObjectTypes", typeof(Guid))]
     public class GetObjectsFromModelByType : INode
@@ -37,7 +36,7 @@ namespace Renga.Selection
     }
 
     [NVP_Manifest(Text = "Осществляет выбор объектов модели в виде списка ModelObject_Constructor для заданных типов объектов",
-        ViewType = NVP_ViewType.Modifier)]
+        ViewType = "Modifier")]
     [NodeInput("Model", typeof(object))]
     [NodeInput("Список Renga.ObjectTypes", typeof(object))]
     public class GetObjectsFromModelByTypes : INode

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using NVP.Core.API.Data;
-using NVP.Core.API.Extensions;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using NVP.Core.API.Enums;
 
 
 namespace seldaVia.MDSAxis

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 using mdsUnitsLib.Element;
-using RX.API;
 using OdaX;
-using OdaX.Interface;
 
 
 namespace mdsUnitsLib.WrCSInsulationDesignation

@@ -3,7 +3,6 @@ using NVP_Manifest_Creator;
 using System.Collections.Generic;
 using mdsUnitsLib.Element;
 using OdaX;
-using RX.API;
 
 namespace mdsUnitsLib.Selection
 {

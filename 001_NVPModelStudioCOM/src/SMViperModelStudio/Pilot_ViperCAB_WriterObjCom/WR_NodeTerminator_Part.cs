@@ -4,7 +4,7 @@ using NVP_Manifest_Creator;
 
 namespace allaFen.WrNodeTerminator
 {
-	[NVP_Manifest(Text = "property Part_Type", ViewType = NVP_ViewType.Data)]
+	[NVP_Manifest(Text = "property Part_Type", ViewType = "Data")]
 	[NodeInput("WrNodeTerminator", typeof(object))]
 	public class Part_Type : INode
 	{ 
@@ -15,7 +15,7 @@ namespace allaFen.WrNodeTerminator
 		}
 	}
 
-	[NVP_Manifest(Text = "property Part_Type", ViewType = NVP_ViewType.Modifier)]
+	[NVP_Manifest(Text = "property Part_Type", ViewType = "Modifier")]
 	[NodeInput("WrNodeTerminator", typeof(object))]
 	[NodeInput("pVal", typeof(string))]
 	public class Set_Part_Type : INode
@@ -27,7 +27,7 @@ namespace allaFen.WrNodeTerminator
 			return null;
 		}
 	}
-	[NVP_Manifest(Text = "property Part_Reference", ViewType = NVP_ViewType.Data)]
+	[NVP_Manifest(Text = "property Part_Reference", ViewType = "Data")]
 	[NodeInput("WrNodeTerminator", typeof(object))]
 	public class Part_Reference : INode
 	{ 
@@ -38,7 +38,7 @@ namespace allaFen.WrNodeTerminator
 		}
 	}
 
-	[NVP_Manifest(Text = "property Part_Reference", ViewType = NVP_ViewType.Modifier)]
+	[NVP_Manifest(Text = "property Part_Reference", ViewType = "Modifier")]
 	[NodeInput("WrNodeTerminator", typeof(object))]
 	[NodeInput("pVal", typeof(string))]
 	public class Set_Part_Reference : INode
@@ -50,7 +50,7 @@ namespace allaFen.WrNodeTerminator
 			return null;
 		}
 	}
-	[NVP_Manifest(Text = "property Part_Weight_Netto", ViewType = NVP_ViewType.Data)]
+	[NVP_Manifest(Text = "property Part_Weight_Netto", ViewType = "Data")]
 	[NodeInput("WrNodeTerminator", typeof(object))]
 	public class Part_Weight_Netto : INode
 	{ 
@@ -61,7 +61,7 @@ namespace allaFen.WrNodeTerminator
 		}
 	}
 
-	[NVP_Manifest(Text = "property Part_Weight_Netto", ViewType = NVP_ViewType.Modifier)]
+	[NVP_Manifest(Text = "property Part_Weight_Netto", ViewType = "Modifier")]
 	[NodeInput("WrNodeTerminator", typeof(object))]
 	[NodeInput("pVal", typeof(string))]
 	public class Set_Part_Weight_Netto : INode
@@ -73,7 +73,7 @@ namespace allaFen.WrNodeTerminator
 			return null;
 		}
 	}
-	[NVP_Manifest(Text = "property Part_Weight_Bruto", ViewType = NVP_ViewType.Data)]
+	[NVP_Manifest(Text = "property Part_Weight_Bruto", ViewType = "Data")]
 	[NodeInput("WrNodeTerminator", typeof(object))]
 	public class Part_Weight_Bruto : INode
 	{ 
@@ -84,7 +84,7 @@ namespace allaFen.WrNodeTerminator
 		}
 	}
 
-	[NVP_Manifest(Text = "property Part_Weight_Bruto", ViewType = NVP_ViewType.Modifier)]
+	[NVP_Manifest(Text = "property Part_Weight_Bruto", ViewType = "Modifier")]
 	[NodeInput("WrNodeTerminator", typeof(object))]
 	[NodeInput("pVal", typeof(string))]
 	public class Set_Part_Weight_Bruto : INode
@@ -96,7 +96,7 @@ namespace allaFen.WrNodeTerminator
 			return null;
 		}
 	}
-	[NVP_Manifest(Text = "property Part_Insulation_Thickness", ViewType = NVP_ViewType.Data)]
+	[NVP_Manifest(Text = "property Part_Insulation_Thickness", ViewType = "Data")]
 	[NodeInput("WrNodeTerminator", typeof(object))]
 	public class Part_Insulation_Thickness : INode
 	{ 

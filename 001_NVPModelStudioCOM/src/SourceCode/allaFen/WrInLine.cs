@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using API;
 using NVP.API;
 using Microsoft.Win32;
-using NVP.API.Collections;
-using NVP.Core;
 using Microsoft.VisualBasic;
 
 namespace allaFen

@@ -1,6 +1,5 @@
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using NVP.Core.API;
 namespace allaFen.WrSubSegment
 {
     /// <summary>

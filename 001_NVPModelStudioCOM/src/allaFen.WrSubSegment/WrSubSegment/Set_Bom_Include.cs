@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using allaFen.WrSubSegment;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using NVP.Core.API;
 
 namespace allaFen.WrSubSegment
 {

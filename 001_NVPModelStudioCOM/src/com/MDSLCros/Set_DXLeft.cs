@@ -1,5 +1,4 @@
 using NVP.API.Nodes;
-using NVP.Module.Logs;
 using NVP_Manifest_Creator;
 
 namespace mdsLINEComLib.MDSLCros

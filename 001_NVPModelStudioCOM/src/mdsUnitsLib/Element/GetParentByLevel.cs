@@ -1,5 +1,4 @@
 using NVP.API.Nodes;
-using NVP.ModelStudio.API;
 using NVP_Manifest_Creator;
 
 namespace mdsUnitsLib.Element

@@ -6,8 +6,8 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadTextStyle
 {
     [NVP_Manifest(Text = "Height of the attribute, shape, text, or view toolbar or the main application window", ViewType = "Modifier")]
-	[NodeInput(Name: "AcadTextStyle", Types: typeof(Object))]
-	[NodeInput(Name: "Height", Types: typeof(Double))]
+	[NodeInput("AcadTextStyle", typeof(Object))]
+	[NodeInput("Height", typeof(Double))]
 	public class Set_Height : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)

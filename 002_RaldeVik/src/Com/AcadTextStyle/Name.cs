@@ -6,7 +6,7 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadTextStyle
 {
     [NVP_Manifest(Text = "Specifies the name of the object", ViewType = "Data")]
-	[NodeInput(Name: "AcadTextStyle", Types: typeof(Object))]
+	[NodeInput("AcadTextStyle", typeof(Object))]
 	public class Name : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -6,8 +6,8 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadTextStyle
 {
     [NVP_Manifest(Text = "Specifies the oblique angle of the object", ViewType = "Modifier")]
-	[NodeInput(Name: "AcadTextStyle", Types: typeof(Object))]
-	[NodeInput(Name: "obliAngle", Types: typeof(Object))]
+	[NodeInput("AcadTextStyle", typeof(Object))]
+	[NodeInput("obliAngle", typeof(Object))]
 	public class Set_ObliqueAngle : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -6,8 +6,8 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadTextStyle
 {
     [NVP_Manifest(Text = "Specifies the attribute text generation flag", ViewType = "Modifier")]
-	[NodeInput(Name: "AcadTextStyle", Types: typeof(Object))]
-	[NodeInput(Name: "textGenFlag", Types: typeof(Object))]
+	[NodeInput("AcadTextStyle", typeof(Object))]
+	[NodeInput("textGenFlag", typeof(Object))]
 	public class Set_TextGenerationFlag : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -6,7 +6,7 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadTextStyle
 {
     [NVP_Manifest(Text = "Specifies or returns the spacing of characters.", ViewType = "Data")]
-	[NodeInput(Name: "AcadTextStyle", Types: typeof(Object))]
+	[NodeInput("AcadTextStyle", typeof(Object))]
 	public class Width : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)

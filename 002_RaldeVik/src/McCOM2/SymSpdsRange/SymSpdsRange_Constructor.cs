@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using NVP.CAD.nanoCAD.SDK;
 
 using NVP.API.Nodes;
-using NVPSharpReader;
-using NVP.Core.API;
-using NVP.Nodes.RenderNodes;
-using NVP.Core.API.ISharpOglTk;
 
 namespace McCOM2.SymSpdsRange
 {

@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using NVP.API.Nodes;
-using NVPSharpReader;
-using NVP.Core.API;
-using NVP.Nodes.RenderNodes;
-using NVP.Core.API.ISharpOglTk;
 
 namespace McCOM2.SymTable
 {

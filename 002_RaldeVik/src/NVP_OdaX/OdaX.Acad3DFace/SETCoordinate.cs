@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using NVP.Ext_Manifest_Creator.Attributes;
-using NVP.API.RT_Ext;
-using NVP.Host;
-using NVP.G_SDK;
 
 namespace OdaX.Acad3DFace
 {

@@ -2,7 +2,6 @@ using System;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 using System.Collections.Generic;
-using NVP.API.TypeExtentions;
 
 namespace OdaX.AcadSolid
 {	

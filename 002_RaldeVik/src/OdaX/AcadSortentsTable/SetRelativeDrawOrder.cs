@@ -1,4 +1,3 @@
-using NVP.API.TypeExtentions;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 using System;

@@ -1,7 +1,6 @@
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 using RaldeVik;
-using ODA_AutoCAD_COM;
 
 namespace OdaX.AcadMInsertBlock
 {

@@ -20,7 +20,7 @@ namespace OdaX.OdaMLineStyle
 
     [NVP_Manifest(Text = "property FillColor", ViewType = "Modifier")]
     [NodeInput("OdaMLineStyle", typeof(Object))]
-    [NodeInput("pVal")]
+    [NodeInput("pVal", typeof(object))]
     public class Set_FillColor : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

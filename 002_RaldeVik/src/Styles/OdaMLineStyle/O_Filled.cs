@@ -20,7 +20,7 @@ namespace OdaX.OdaMLineStyle
 
     [NVP_Manifest(Text = "DXF 70, bit 0x01)", ViewType = "Modifier")]
     [NodeInput("OdaMLineStyle", typeof(Object))]
-    [NodeInput("pVal")]
+    [NodeInput("pVal", typeof(object))]
     public class Set_Filled : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

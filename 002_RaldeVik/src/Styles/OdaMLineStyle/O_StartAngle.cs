@@ -8,7 +8,7 @@ namespace OdaX.OdaMLineStyle
 {
     [NVP_Manifest(Text = "property StartAngle", ViewType = "Modifier")]
     [NodeInput("OdaMLineStyle", typeof(Object))]
-    [NodeInput("pVal")]
+    [NodeInput("pVal", typeof(object))]
     public class Set_StartAngle : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

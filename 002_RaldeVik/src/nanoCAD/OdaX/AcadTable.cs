@@ -6,7 +6,7 @@ namespace OdaX.AcadTable
 {
     [NVP_Manifest(
         Text = "Returns the block table record ID associated with the block-type cell.",
-        ViewType = NVP_ManifestAttribute.ViewTypes.Data)]
+        ViewType = "Data")]
     [NodeInput(
         name: "AcadTable",
         type: typeof(object))]
@@ -27,7 +27,7 @@ namespace OdaX.AcadTable
 
     [NVP_Manifest(
     Text = "Specifies the block table record ID associated with the block-type cell.",
-    ViewType = NVP_ManifestAttribute.ViewTypes.Modifier)]
+    ViewType = "Modifier")]
     [NodeInput(
         name: "AcadTable",
         type: typeof(object))]
@@ -55,7 +55,7 @@ namespace OdaX.AcadTable
 
     [NVP_Manifest(
         Text = "Returns the block scale value for a row and column.",
-        ViewType = NVP_ManifestAttribute.ViewTypes.Data)]
+        ViewType = "Data")]
     [NodeInput(
         name: "AcadTable",
         type: typeof(object))]
@@ -76,7 +76,7 @@ namespace OdaX.AcadTable
 
     [NVP_Manifest(
         Text = "Specifies the block scale value for a row and column.",
-        ViewType = NVP_ManifestAttribute.ViewTypes.Modifier)]
+        ViewType = "Modifier")]
     [NodeInput(
         name: "AcadTable",
         type: typeof(object))]
@@ -101,7 +101,7 @@ namespace OdaX.AcadTable
 
     [NVP_Manifest(
         Text = "Returns the block rotation of a row and column.",
-        ViewType = NVP_ManifestAttribute.ViewTypes.Data)]
+        ViewType = "Data")]
     [NodeInput(
         name: "AcadTable",
         type: typeof(object))]
@@ -122,7 +122,7 @@ namespace OdaX.AcadTable
 
     [NVP_Manifest(
         Text = "Specifies the block rotation of a row and column.",
-        ViewType = NVP_ManifestAttribute.ViewTypes.Modifier)]
+        ViewType = "Modifier")]
     [NodeInput(
         name: "AcadTable",
         type: typeof(object))]
@@ -147,7 +147,7 @@ namespace OdaX.AcadTable
 
     [NVP_Manifest(
         Text = "Returns the attribute value of a block cell.",
-        ViewType = NVP_ManifestAttribute.ViewTypes.Data)]
+        ViewType = "Data")]
     [NodeInput(
         name: "AcadTable",
         type: typeof(object))]

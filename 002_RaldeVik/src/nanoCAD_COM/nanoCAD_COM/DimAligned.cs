@@ -9,7 +9,7 @@ namespace OdaX.AcadDimAligned
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs)
         {
             dynamic d = ((NVP.API.Nodes.NodeControl)(inputs[0])).Value;
-            return new NVP.API.Nodes.NodeResult(d._i.AltTolerancePrecision, default);
+            return new NVP.API.Nodes.NodeResult(d._i.AltTolerancePrecision, false);
         }
     }
 
@@ -33,7 +33,7 @@ namespace OdaX.AcadDimAligned
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs)
         {
             dynamic d = ((NVP.API.Nodes.NodeControl)(inputs[0])).Value;
-            return new NVP.API.Nodes.NodeResult(d._i.AltUnitsFormat, default);
+            return new NVP.API.Nodes.NodeResult(d._i.AltUnitsFormat, false);
         }
     }
 
@@ -57,7 +57,7 @@ namespace OdaX.AcadDimAligned
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs)
         {
             dynamic d = ((NVP.API.Nodes.NodeControl)(inputs[0])).Value;
-            return new NVP.API.Nodes.NodeResult(d._i.AltTextPrefix, default);
+            return new NVP.API.Nodes.NodeResult(d._i.AltTextPrefix, false);
         }
     }
 
@@ -81,7 +81,7 @@ namespace OdaX.AcadDimAligned
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs)
         {
             dynamic d = ((NVP.API.Nodes.NodeControl)(inputs[0])).Value;
-            return new NVP.API.Nodes.NodeResult(d._i.AltTextSuffix, default);
+            return new NVP.API.Nodes.NodeResult(d._i.AltTextSuffix, false);
         }
     }
 
@@ -105,7 +105,7 @@ namespace OdaX.AcadDimAligned
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs)
         {
             dynamic d = ((NVP.API.Nodes.NodeControl)(inputs[0])).Value;
-            return new NVP.API.Nodes.NodeResult(d._i.DimensionLineColor, default);
+            return new NVP.API.Nodes.NodeResult(d._i.DimensionLineColor, false);
         }
     }
 }

@@ -1,7 +1,6 @@
 using NVP.API;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using NVP.Shared;
 using System.Collections.Generic;
 
 namespace Renga.LevelObject

@@ -3,7 +3,6 @@ using NVP_Manifest_Creator;
 using System.Collections.Generic;
 // USER DEFINED USINGS
 using Renga;
-using NVP.COM;
 
 namespace Renga.Project
 {

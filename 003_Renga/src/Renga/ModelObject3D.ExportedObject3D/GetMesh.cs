@@ -3,7 +3,6 @@ using Renga;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 using System.Linq.Expressions;
-using NVP_COM_Common;
 
 namespace Renga.ExportedObject3D
 {

@@ -1,12 +1,7 @@
 using System;
-using ZenroRio.NVP.COM.AncillaryModificators;
-using NVP.API.IfcUtils.CommonExtensions;
 using NVP_Manifest_Creator;
 using System.Collections.Generic;
 using NVP.API.Nodes;
-using NVP.API.Interfaces;
-using NVP.API.Services;
-using NVP_COM_Common;
 
 namespace Renga.ReinforcementUnitUsage
 {

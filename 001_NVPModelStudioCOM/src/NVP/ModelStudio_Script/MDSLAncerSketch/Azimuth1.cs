@@ -1,5 +1,4 @@
 using NVP.API.Nodes;
-using NVP.API.Nodes.Properties;
 using NVP_Manifest_Creator;
 using System.Collections.Generic;
 

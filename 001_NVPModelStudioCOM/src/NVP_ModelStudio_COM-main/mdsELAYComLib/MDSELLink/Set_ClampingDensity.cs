@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NVP.API.Nodes;
-using NVP.API.Corridors;
 using NVP_Manifest_Creator;
 
 namespace mdsELAYComLib

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using mdsELAYComLib.Interfaces;
-using mdsELAYComLib.Wrappers;
 using NVP.API;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
@@ -11,8 +9,8 @@ namespace mdsELAYComLib.MDSELLink
     [NVP_Manifest(
         Text = "м)",
         ViewType = "Modifier")]
-    [@NodeInput("MDSELLink", typeof(Object))]
-    [@NodeInput("pVal", typeof(Double))]
+    [NodeInput("MDSELLink", typeof(Object))]
+    [NodeInput("pVal", typeof(Double))]
     public class Set_Length : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

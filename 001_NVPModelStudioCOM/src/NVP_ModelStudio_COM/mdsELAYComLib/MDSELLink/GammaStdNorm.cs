@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using NVP.API;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using mdsELAYComLib.Interfaces;
 
 namespace mdsELAYComLib.MDSELLink
 {
     [NVP_Manifest(
         Text = "Нормативные нагрузки",
         ViewType = "Data")]
-    [@NodeInput("MDSELLink", typeof(Object))]
+    [NodeInput("MDSELLink", typeof(Object))]
     public class GammaStdNorm : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using NVP.API;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using mdsELAYComLib.Interfaces;
 
 namespace mdsELAYComLib.MDSELLink
 {
     [NVP_Manifest(
         Text = "Стрела провеса",
         ViewType = "Data")]
-    [@NodeInput("MDSELLink", typeof(Object))]
+    [NodeInput("MDSELLink", typeof(Object))]
     public class Slack : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -23,8 +22,8 @@ namespace mdsELAYComLib.MDSELLink
     [NVP_Manifest(
         Text = "Стрела провеса",
         ViewType = "Modifier")]
-    [@NodeInput("MDSELLink", typeof(Object))]
-    [@NodeInput("pVal", typeof(Double))]
+    [NodeInput("MDSELLink", typeof(Object))]
+    [NodeInput("pVal", typeof(Double))]
     public class Set_Slack : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 
 using NVP.API.Nodes;
-using NVP.API.Extended_Attributes;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using NVP_Manifest_Creator;
 
 namespace allaFen.WrInLine

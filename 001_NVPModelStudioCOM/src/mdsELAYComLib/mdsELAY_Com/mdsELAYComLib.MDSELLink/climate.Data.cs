@@ -1,9 +1,6 @@
 namespace mdsELAYComLib.MDSELLink
 {
-    using NVP.API.Attributes;
     using NVP.API.Nodes;
-    using NVP.API.Design;
-    using NVP.API.Designer;
     
     
     /// <summary>

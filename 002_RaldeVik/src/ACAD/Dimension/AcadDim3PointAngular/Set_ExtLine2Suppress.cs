@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NVP.ExecuteCOM.nanoCAD;
 
 namespace OdaX.AcadDim3PointAngular
 {

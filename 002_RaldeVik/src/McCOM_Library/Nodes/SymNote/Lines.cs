@@ -1,5 +1,3 @@
-using McCOM2._3DSurface;
-using McCOM2.SymStore;
 using NVP;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;

@@ -1,16 +1,13 @@
-using NORDATIX.API;
-using NORDATIX.API.Nodes;
-using NORDATIX_Manifest_Creator;
-using OdaX.Compiler;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
 using System;
 using System.Collections.Generic;
 using OdaX;
 using System.Runtime.InteropServices.ComTypes;
-using static NORDATIX.API.NORDATIX_CONST;
 
 namespace OdaX.AcadLWpolyline
 {
-    [NORDATIX_Manifest(Text = "Specifies or returns the constant width for a lightweight polyline.", ViewType = "Data")]
+    [NVP_Manifest(Text = "Specifies or returns the constant width for a lightweight polyline.", ViewType = "Data")]
     [NodeInput("AcadLWpolyline", typeof(object))]
     public class ConstantWidth : INode
     {
@@ -20,7 +17,7 @@ namespace OdaX.AcadLWpolyline
             return new NodeResult(_this.ConstantWidth);
         }
     }
-    [NORDATIX_Manifest(Text = "Specifies or returns the constant width for a lightweight polyline.", ViewType = "Modifier")]
+    [NVP_Manifest(Text = "Specifies or returns the constant width for a lightweight polyline.", ViewType = "Modifier")]
     [NodeInput("AcadLWpolyline", typeof(object))]
     [NodeInput("ConstantWidth", typeof(object))]
     public class Set_ConstantWidth : INode
@@ -32,7 +29,7 @@ namespace OdaX.AcadLWpolyline
             return null;
         }
     }
-    [NORDATIX_Manifest(ViewType = "Data")]
+    [NVP_Manifest(ViewType = "Data")]
     [NodeInput("AcadLWpolyline", typeof(object))]
     
     public class SetWidth : INode
@@ -44,7 +41,7 @@ namespace OdaX.AcadLWpolyline
             return null;
         }
     }
-    [NORDATIX_Manifest(ViewType = "Data")]
+    [NVP_Manifest(ViewType = "Data")]
     [NodeInput("AcadLWpolyline", typeof(object))]
     
     public class GetWidth : INode
@@ -58,7 +55,7 @@ namespace OdaX.AcadLWpolyline
             return null;
         }
     }
-    [NORDATIX_Manifest(Text = "Returns the value of the Linetype property as a string.", ViewType = "Data")]
+    [NVP_Manifest(Text = "Returns the value of the Linetype property as a string.", ViewType = "Data")]
     [NodeInput("AcadLWpolyline", typeof(object))]
     public class LineTypeGeneration : INode
     {
@@ -68,7 +65,7 @@ namespace OdaX.AcadLWpolyline
             return new NodeResult(_this.LinetypeGeneration);
         }
     }
-    [NORDATIX_Manifest(Text = "Returns the value of the Linetype property as a string.", ViewType = "Modifier")]
+    [NVP_Manifest(Text = "Returns the value of the Linetype property as a string.", ViewType = "Modifier")]
     [NodeInput("AcadLWpolyline", typeof(object))]
     [NodeInput("LinetypeGeneration", typeof(bool))]
     public class Set_LineTypeGeneration : INode
@@ -81,7 +78,7 @@ namespace OdaX.AcadLWpolyline
         }
     }
 
-    [NORDATIX_Manifest(ViewType = "Data")]
+    [NVP_Manifest(ViewType = "Data")]
     [NodeInput("AcadLWpolyline", typeof(object))]
     public class Elevation : INode
     {
@@ -91,7 +88,7 @@ namespace OdaX.AcadLWpolyline
             return new NodeResult(ss.Elevation);
         }
     }
-    [NORDATIX_Manifest(ViewType = "Modifier")]
+    [NVP_Manifest(ViewType = "Modifier")]
     [NodeInput("AcadLWpolyline", typeof(object))]
     [NodeInput("Elevation", typeof(object))]
     
@@ -105,7 +102,7 @@ namespace OdaX.AcadLWpolyline
         }
     }
 
-    [NORDATIX_Manifest(Text = "Activates the lightweight polyline for your editing session.", ViewType = "Data")]
+    [NVP_Manifest(Text = "Activates the lightweight polyline for your editing session.", ViewType = "Data")]
     [NodeInput("AcadLWpolyline", typeof(object))]
     public class Update : INode
     {
@@ -116,9 +113,9 @@ namespace OdaX.AcadLWpolyline
             return null;
         }
     }
-    [NORDATIX_Manifest(Text = "Specifies or returns a bulge between two vertices of a lightweight polyline.", ViewType = "Data")]
+    [NVP_Manifest(Text = "Specifies or returns a bulge between two vertices of a lightweight polyline.", ViewType = "Data")]
     [NodeInput("AcadLWpolyline", typeof(object))]
-    [NodeInput("index", typeof(double), Description = "Integer value specifying the desired vertex. Specify a number that is greater than or equal to 1 and less than or equal to the number of vertices in the polyline; alternatively, specify -1 to indicate the most recent vertex.")]
+    [NodeInput("index", typeof(double))]
     public class Bulge : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -127,10 +124,10 @@ namespace OdaX.AcadLWpolyline
             return new NodeResult(_this.Bulge(((NodeControl)inputs[1]).Value));
         }
     }
-    [NORDATIX_Manifest(Text = "Specifies or returns a bulge between two vertices of a lightweight polyline.", ViewType = "Modifier")]
+    [NVP_Manifest(Text = "Specifies or returns a bulge between two vertices of a lightweight polyline.", ViewType = "Modifier")]
     [NodeInput("AcadLWpolyline", typeof(object))]
-    [NodeInput("index", typeof(double), Description = "Integer value specifying the desired vertex. Specify a number that is greater than or equal to 1 and less than or equal to the number of vertices in the polyline; alternatively, specify -1 to indicate the most recent vertex.")]
-    [NodeInput("bulge", typeof(double), Description = "Double value specifying a bulge.")]
+    [NodeInput("index", typeof(double))]
+    [NodeInput("bulge", typeof(double))]
     public class Set_Bulge : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -1,15 +1,12 @@
-using NORDATIX.API.Nodes;
-using NORDATIX_Manifest_Creator;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
 using System;
 using System.Collections.Generic;
-using OdaX.Compiler;
 using System.Runtime.InteropServices.ComTypes;
-using NORDATIX.API;
-using static NORDATIX.API.NORDATIX_CONST;
 
 namespace OdaX.AcadLineTypes
 {
-    [NORDATIX_Manifest(ViewType = "Modifier")]
+    [NVP_Manifest(ViewType = "Modifier")]
     [NodeInput("dynamic", typeof(object))]
 
     public class AcadLineTypes_Constructor : INode
@@ -26,7 +23,7 @@ namespace OdaX.AcadLineTypes
             return new NodeResult(this, false);
         }
     }
-    [NORDATIX_Manifest(ViewType = "Modifier")]
+    [NVP_Manifest(ViewType = "Modifier")]
     [NodeInput("dynamic", typeof(object))]
 
     public class AcadLineTypes_ConstructorCast : INode

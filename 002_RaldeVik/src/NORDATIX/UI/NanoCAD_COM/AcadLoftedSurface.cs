@@ -1,14 +1,11 @@
 using Microsoft.CSharp.RuntimeBinder;
-using NORDATIX.API;
-using NORDATIX.API.Nodes;
-using NORDATIX_Manifest_Creator;
-using OdaX.Compiler;
+using NVP.API.Nodes;
+using NVP_Manifest_Creator;
 using System.Collections.Generic;
-using static NORDATIX.API.NORDATIX_CONST;
 
 namespace OdaX.AcadLoftedSurface
 {
-    [NORDATIX_Manifest(Text = "Specifies or returns the magnitude of the first cross-section surface.", ViewType = "Data")]
+    [NVP_Manifest(Text = "Specifies or returns the magnitude of the first cross-section surface.", ViewType = "Data")]
     [NodeInput("AcadLoftedSurface", typeof(object))]
 
     public class StartDraftMagnitude : INode
@@ -19,7 +16,7 @@ namespace OdaX.AcadLoftedSurface
             return new NodeResult((object)_this._i.StartDraftMagnitude, false);
         }
     }
-    [NORDATIX_Manifest(Text = "Specifies or returns the magnitude of the first cross-section surface.", ViewType = "Modifier")]
+    [NVP_Manifest(Text = "Specifies or returns the magnitude of the first cross-section surface.", ViewType = "Modifier")]
     [NodeInput("AcadLoftedSurface", typeof(object))]
     [NodeInput("startDraftMag", typeof(double))]
     public class Set_StartDraftMagnitude : INode
@@ -31,7 +28,7 @@ namespace OdaX.AcadLoftedSurface
             return null;
         }
     }
-    [NORDATIX_Manifest(Text = "Specifies or returns the angle of the last cross-section surface.", ViewType = "Data")]
+    [NVP_Manifest(Text = "Specifies or returns the angle of the last cross-section surface.", ViewType = "Data")]
     [NodeInput("AcadLoftedSurface", typeof(object))]
 
     public class EndDraftAngle : INode
@@ -42,7 +39,7 @@ namespace OdaX.AcadLoftedSurface
             return new NodeResult((object)_this._i.EndDraftAngle, false);
         }
     }
-    [NORDATIX_Manifest(Text = "Specifies or returns the angle of the last cross-section surface.", ViewType = "Modifier")]
+    [NVP_Manifest(Text = "Specifies or returns the angle of the last cross-section surface.", ViewType = "Modifier")]
     [NodeInput("AcadLoftedSurface", typeof(object))]
     [NodeInput("EndDraftAngle", typeof(object))]
     public class Set_EndDraftAngle : INode
@@ -54,7 +51,7 @@ namespace OdaX.AcadLoftedSurface
             return null;
         }
     }
-    [NORDATIX_Manifest(Text = "Specifies or returns the magnitude of the last cross-section surface.", ViewType = "Data")]
+    [NVP_Manifest(Text = "Specifies or returns the magnitude of the last cross-section surface.", ViewType = "Data")]
     [NodeInput("AcadLoftedSurface", typeof(object))]
 
     public class EndDraftMagnitude : INode
@@ -65,7 +62,7 @@ namespace OdaX.AcadLoftedSurface
             return new NodeResult((object)_this._i.EndDraftMagnitude, false);
         }
     }
-    [NORDATIX_Manifest(Text = "Specifies or returns the magnitude of the last cross-section surface.", ViewType = "Modifier")]
+    [NVP_Manifest(Text = "Specifies or returns the magnitude of the last cross-section surface.", ViewType = "Modifier")]
     [NodeInput("AcadLoftedSurface", typeof(object))]
     [NodeInput("endDraftMag", typeof(double))]
     public class Set_EndDraftMagnitude : INode
@@ -77,7 +74,7 @@ namespace OdaX.AcadLoftedSurface
             return null;
         }
     }
-    [NORDATIX_Manifest(Text = "Specfies or returns whether the lofted surface is open or closed.", ViewType = "Data")]
+    [NVP_Manifest(Text = "Specfies or returns whether the lofted surface is open or closed.", ViewType = "Data")]
     [NodeInput("AcadLoftedSurface", typeof(object))]
 
     public class Closed : INode
@@ -88,7 +85,7 @@ namespace OdaX.AcadLoftedSurface
             return new NodeResult((object)_this._i.Closed, false);
         }
     }
-    [NORDATIX_Manifest(Text = "Specfies or returns whether the lofted surface is open or closed.", ViewType = "Modifier")]
+    [NVP_Manifest(Text = "Specfies or returns whether the lofted surface is open or closed.", ViewType = "Modifier")]
     [NodeInput("AcadLoftedSurface", typeof(object))]
     [NodeInput("bClosed", typeof(object))]
     public class Set_Closed : INode

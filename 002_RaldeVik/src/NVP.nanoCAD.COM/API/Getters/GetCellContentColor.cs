@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BG = OdaX.AcadColor;
-using BE = OdaX.AcadEntities;
 using D = NVP_Manifest_Creator;
-using G = System.Windows.Media;
 namespace OdaX.AcadTable
 {
     [D.NVP_Manifest(Text = "Returns the cell content color for a row and column.", ViewType = "Data")]

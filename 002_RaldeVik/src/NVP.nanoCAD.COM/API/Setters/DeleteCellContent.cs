@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BG = OdaX.AcadColor;
-using BE = OdaX.AcadEntities;
 using D = NVP_Manifest_Creator;
-using G = System.Windows.Media;
 namespace OdaX.AcadTable
 {
     [D.NVP_Manifest(Text = "Deletes all cell content for a row and coluumn.", ViewType = "Modifier")]

@@ -9,7 +9,7 @@ namespace OdaX.AcadViewport
 {
     [Description(Text = "Gets the upper-right corner of the current active viewport",
             ViewType = "Data")]
-    [Input( "AcadViewport", typeof(object), isList: false)] 
+    [Input( "AcadViewport", typeof(object))] 
     public class UpperRightCorner : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -21,8 +21,8 @@ namespace OdaX.AcadViewport
     }
     [Description(Text = "Splits a viewport into the given number of views",
             ViewType = "Modifier")]
-    [Input( "AcadViewport", typeof(object), isList: false)]
-    [Input( "OdaX.AcViewportSplitType", typeof(object), isList: false)]
+    [Input( "AcadViewport", typeof(object))]
+    [Input( "OdaX.AcViewportSplitType", typeof(object))]
     public class Split : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -35,9 +35,9 @@ namespace OdaX.AcadViewport
     }
     [Description(Text = "Gets the grid spacing for the viewport",
             ViewType = "Modifier")]
-    [Input( "AcadViewport", typeof(object), isList: false)]
-    [Input( "XSpacing", typeof(double), isList: false)]
-    [Input( "YSpacing", typeof(double), isList: false)]
+    [Input( "AcadViewport", typeof(object))]
+    [Input( "XSpacing", typeof(double))]
+    [Input( "YSpacing", typeof(double))]
     public class GetGridSpacing : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -49,9 +49,9 @@ namespace OdaX.AcadViewport
     }
     [Description(Text = "Sets the grid spacing for the viewport",
             ViewType = "Modifier")]
-    [Input( "AcadViewport", typeof(object), isList: false)]
-    [Input( "XSpacing", typeof(double), isList: false)]
-    [Input( "YSpacing", typeof(double), isList: false)]
+    [Input( "AcadViewport", typeof(object))]
+    [Input( "XSpacing", typeof(double))]
+    [Input( "YSpacing", typeof(double))]
     public class SetGridSpacing : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -63,9 +63,9 @@ namespace OdaX.AcadViewport
     }
     [Description(Text = "Gets the snap spacing for the viewport",
             ViewType = "Modifier")]
-    [Input( "AcadViewport", typeof(object), isList: false)]
-    [Input( "XSpacing", typeof(double), isList: false)]
-    [Input( "YSpacing", typeof(double), isList: false)]
+    [Input( "AcadViewport", typeof(object))]
+    [Input( "XSpacing", typeof(double))]
+    [Input( "YSpacing", typeof(double))]
     public class GetSnapSpacing : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -77,9 +77,9 @@ namespace OdaX.AcadViewport
     }
     [Description(Text = "Sets the snap spacing for the viewport",
             ViewType = "Modifier")]
-    [Input( "AcadViewport", typeof(object), isList: false)]
-    [Input( "XSpacing", typeof(double), isList: false)]
-    [Input( "YSpacing", typeof(double), isList: false)]
+    [Input( "AcadViewport", typeof(object))]
+    [Input( "XSpacing", typeof(double))]
+    [Input( "YSpacing", typeof(double))]
     public class SetSnapSpacing : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -91,8 +91,8 @@ namespace OdaX.AcadViewport
     }
     [Description(Text = "Sets the view in a viewport to a saved view in the Views Collection object",
             ViewType = "Modifier")]
-    [Input( "AcadViewport", typeof(object), isList: false)]
-    [Input( "View", typeof(object), isList: false)]
+    [Input( "AcadViewport", typeof(object))]
+    [Input( "View", typeof(object))]
     public class SetView : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -105,7 +105,7 @@ namespace OdaX.AcadViewport
     }
     [Description(Text = "Specifies the smoothness of circles, arcs, and ellipses",
             ViewType = "Data")]
-    [Input( "AcadViewport", typeof(object), isList: false)]
+    [Input( "AcadViewport", typeof(object))]
     public class ArcSmoothness : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

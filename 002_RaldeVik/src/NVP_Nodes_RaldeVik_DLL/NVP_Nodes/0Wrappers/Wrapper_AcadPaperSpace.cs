@@ -6,7 +6,7 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadPaperSpace
 {
 	[NVP_Manifest( ViewType = "Modifier" )]
-	[NodeInput(Name= "dynamic", Type = typeof(object))]
+	[NodeInput("dynamic", typeof(object))]
 	public class AcadPaperSpace_Constructor : INode
 	{
 		public IAcadPaperSpace _i;
@@ -23,7 +23,7 @@ namespace OdaX.AcadPaperSpace
 	}
 	
 	[NVP_Manifest( ViewType = "Modifier" )]
-	[NodeInput(Name= "dynamic", Type = typeof(object))]
+	[NodeInput("dynamic", typeof(object))]
 	public class AcadPaperSpace_ConstructorCast : INode
 	{
 		public IAcadPaperSpace _i;

@@ -6,7 +6,7 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadPlaneSurface
 {
 	[NVP_Manifest( ViewType = "Modifier" )]
-	[NodeInput(Name= "dynamic", Type = typeof(object))]
+	[NodeInput("dynamic", typeof(object))]
 	public class AcadPlaneSurface_Constructor : INode
 	{
 		public IAcadPlaneSurface _i;
@@ -23,7 +23,7 @@ namespace OdaX.AcadPlaneSurface
 	}
 	
 	[NVP_Manifest( ViewType = "Modifier" )]
-	[NodeInput(Name= "dynamic", Type = typeof(object))]
+	[NodeInput("dynamic", typeof(object))]
 	public class AcadPlaneSurface_ConstructorCast : INode
 	{
 		public IAcadPlaneSurface _i;

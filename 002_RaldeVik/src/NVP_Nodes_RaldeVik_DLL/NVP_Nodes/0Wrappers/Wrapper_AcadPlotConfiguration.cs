@@ -7,7 +7,7 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadPlotConfiguration
 {
 	[NVP_Manifest( Text = "Returns whether the settings apply to objects in a modelspace layout only or both modelspace and paperspace layouts.", ViewType = "Data" )]
-	[NodeInput(Name= "AcadPlotConfiguration", Type = typeof(object))]
+	[NodeInput("AcadPlotConfiguration", typeof(object))]
 	public class ModelType : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -21,8 +21,8 @@ namespace OdaX.AcadPlotConfiguration
 	}
 	
 	[NVP_Manifest( Text = "Copies settings from a plot configuration file.", ViewType = "Modifier" )]
-	[NodeInput(Name= "AcadPlotConfiguration", Type = typeof(object))]
-	[NodeInput(Name= "pPlotConfig", Type = typeof(object))]
+	[NodeInput("AcadPlotConfiguration", typeof(object))]
+	[NodeInput("pPlotConfig", typeof(object))]
 	public class CopyFrom : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -34,7 +34,7 @@ namespace OdaX.AcadPlotConfiguration
 	}
 	
 	[NVP_Manifest( Text = "Returns names of the media available for a print device.", ViewType = "Data" )]
-	[NodeInput(Name= "AcadPlotConfiguration", Type = typeof(object))]
+	[NodeInput("AcadPlotConfiguration", typeof(object))]
 	public class GetCanonicalMediaNames : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -48,7 +48,7 @@ namespace OdaX.AcadPlotConfiguration
 	}
 	
 	[NVP_Manifest( Text = "Returns print device names.", ViewType = "Data" )]
-	[NodeInput(Name= "AcadPlotConfiguration", Type = typeof(object))]
+	[NodeInput("AcadPlotConfiguration", typeof(object))]
 	public class GetPlotDeviceNames : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -62,7 +62,7 @@ namespace OdaX.AcadPlotConfiguration
 	}
 	
 	[NVP_Manifest( Text = "Returns plot style table names.", ViewType = "Data" )]
-	[NodeInput(Name= "AcadPlotConfiguration", Type = typeof(object))]
+	[NodeInput("AcadPlotConfiguration", typeof(object))]
 	public class GetPlotStyleTableNames : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -76,7 +76,7 @@ namespace OdaX.AcadPlotConfiguration
 	}
 	
 	[NVP_Manifest( Text = "Updates print device information with the current settings.", ViewType = "Modifier" )]
-	[NodeInput(Name= "AcadPlotConfiguration", Type = typeof(object))]
+	[NodeInput("AcadPlotConfiguration", typeof(object))]
 	public class RefreshPlotDeviceInfo : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -88,8 +88,8 @@ namespace OdaX.AcadPlotConfiguration
 	}
 	
 	[NVP_Manifest( Text = "Returns the localized version of a media name.", ViewType = "Data" )]
-	[NodeInput(Name= "AcadPlotConfiguration", Type = typeof(object))]
-	[NodeInput(Name= "Name", Type = typeof(string))]
+	[NodeInput("AcadPlotConfiguration", typeof(object))]
+	[NodeInput("Name", typeof(string))]
 	public class GetLocaleMediaName : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -1,11 +1,6 @@
 using NVP;
 using NVP.API;
 using NVP.API.Nodes;
-using NVP.Core.API.MacroTables;
-using NVP.Properties;
-using NVP.Shape;
-using NVP.Text;
-using NVP.Text.Expressions;
 using NVP_Manifest_Creator;
 using System.Collections.Generic;
 using System.Xml.Schema;

@@ -5,7 +5,7 @@ using NVP_Manifest_Creator;
 namespace McCOM2.SymSpdsLevel
 {
     [NVP_Manifest(Text = "0x00000383", ViewType = "Modifier")]
-    [NodeInput("SymSpdsLevel")]
+    [NodeInput("SymSpdsLevel", typeof(object))]
     [NodeInput("ppBase", typeof(object))]
     public class Set_Base : INode
     {

@@ -5,7 +5,7 @@ using NVP_Manifest_Creator;
 namespace McCOM2.SymSpdsLevel
 {
     [NVP_Manifest(Text = "0x00000389", ViewType = "Modifier")]
-    [NodeInput("SymSpdsLevel")]
+    [NodeInput("SymSpdsLevel", typeof(object))]
     [NodeInput("pbstrResult", typeof(string))]
     public class Set_Footer : INode
     {

@@ -5,7 +5,7 @@ using NVP_Manifest_Creator;
 namespace McCOM2.SymSpdsLevel
 {
     [NVP_Manifest(Text = "0x00000392", ViewType = "Data")]
-    [NodeInput("SymSpdsLevel")]
+    [NodeInput("SymSpdsLevel", typeof(object))]
     public class Origin : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -5,8 +5,8 @@ using NVP_Manifest_Creator;
 namespace McCOM2.SymSpdsLevel
 {
     [NVP_Manifest(Text = "0x00000392", ViewType = "Modifier")]
-    [NodeInput("SymSpdsLevel")]
-    [NodeInput("pvPoint")]
+    [NodeInput("SymSpdsLevel", typeof(object))]
+    [NodeInput("pvPoint", typeof(object))]
     public class Set_Origin : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -5,8 +5,8 @@ using NVP_Manifest_Creator;
 namespace McCOM2.SymSpdsLevel
 {
     [NVP_Manifest(Text = "0x00000396", ViewType = "Modifier")]
-    [NodeInput("SymSpdsLevel")]
-    [NodeInput("pvResult")]
+    [NodeInput("SymSpdsLevel", typeof(object))]
+    [NodeInput("pvResult", typeof(object))]
     public class Set_Value : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using NVP.API.Nodes;
-using static NVP.DataManager;
 using NVP.API;
-using NVP.Core.API.Interface;
 
 namespace OdaX.AcadDimRotated
 {

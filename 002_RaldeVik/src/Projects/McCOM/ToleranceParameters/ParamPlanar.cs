@@ -1,22 +1,7 @@
 using System.Collections.Generic;
-using NVP.Core;
-using NVP.Core.Ext;
-using NVP.Core.UI;
-using NVP.MCOM;
 using NVP.API.Nodes;
-using NVP.API.Entities;
-using System.CommandLine;
 using NVP_Manifest_Creator;
 
-using acAp = Autodesk.AutoCAD.ApplicationServices.Application;
-using acBrx = Autodesk.AutoCAD.Runtime;
-using acRx = Autodesk.AutoCAD.Runtime;
-using acGe = Autodesk.AutoCAD.Geometry;
-using acEd = Autodesk.AutoCAD.EditorInput;        
-using acGi = Autodesk.AutoCAD.GraphicsInterface;
-using acMw = Autodesk.AutoCAD.Windows;
-using acDb = Autodesk.AutoCAD.DatabaseServices;
-using acCl = Autodesk.AutoCAD.Colors;
 
 namespace McCOM2.ToleranceParameters
 {

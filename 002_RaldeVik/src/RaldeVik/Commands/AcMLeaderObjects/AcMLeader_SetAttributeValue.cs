@@ -1,5 +1,4 @@
 using Microsoft.CSharp.RuntimeBinder;
-using ODA_AutoCAD_COM;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 

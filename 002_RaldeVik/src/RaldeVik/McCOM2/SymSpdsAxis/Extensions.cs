@@ -5,7 +5,7 @@ using NVP.API.Nodes;
 namespace McCOM2.SymSpdsAxis
 {
     [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier")]
-    [NodeInput("dynamic", typeof(object), (string)(null))]
+    [NodeInput("dynamic", typeof(object))]
     public class SymSpdsAxis_Constructor : INode
     {
         public ISymSpdsAxis _i;
@@ -22,7 +22,7 @@ namespace McCOM2.SymSpdsAxis
         }
     }
     [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier")]
-    [NodeInput("dynamic", typeof(object), (string)(null))]
+    [NodeInput("dynamic", typeof(object))]
     public class SymSpdsAxis_ConstructorCast : INode
     {
         public ISymSpdsAxis _i;

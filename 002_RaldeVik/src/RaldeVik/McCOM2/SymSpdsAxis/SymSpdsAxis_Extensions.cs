@@ -5,7 +5,7 @@ using NVP.API.Nodes;
 namespace McCOM2.SymSpdsAxis
 {
     [NVP_Manifest_Creator.NVP_Manifest(Text = "0x00000604", ViewType = "Data")]
-    [NodeInput("SymSpdsAxis", typeof(object), (string)(null))]
+    [NodeInput("SymSpdsAxis", typeof(object))]
     public class Index : INode
     {
         public NodeResult Execute(INVPData context, System.Collections.Generic.List<NodeResult> inputs)
@@ -16,8 +16,8 @@ namespace McCOM2.SymSpdsAxis
         }
     }
     [NVP_Manifest_Creator.NVP_Manifest(Text = "0x00000604", ViewType = "Modifier")]
-    [NodeInput("SymSpdsAxis", typeof(object), (string)(null))]
-    [NodeInput("pbstrValue", typeof(string), (string)(null))]
+    [NodeInput("SymSpdsAxis", typeof(object))]
+    [NodeInput("pbstrValue", typeof(string))]
     public class Set_Index : INode
     {
         public NodeResult Execute(INVPData context, System.Collections.Generic.List<NodeResult> inputs)

@@ -5,7 +5,7 @@ using NVP.API.Nodes;
 namespace McCOM2.SymSpdsBoundForm
 {
     [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier")]
-    [NodeInput("dynamic", typeof(object), (string)(null))]
+    [NodeInput("dynamic", typeof(object))]
     public class SymSpdsBoundForm_Constructor : INode
     {
         public ISymSpdsBoundForm _i;
@@ -21,7 +21,7 @@ namespace McCOM2.SymSpdsBoundForm
             return new NodeResult((object)this, false);
         }
     }
-    [NodeInput("dynamic", typeof(object), (string)(null))]
+    [NodeInput("dynamic", typeof(object))]
     [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier")]
     public class SymSpdsBoundForm_ConstructorCast : INode
     {

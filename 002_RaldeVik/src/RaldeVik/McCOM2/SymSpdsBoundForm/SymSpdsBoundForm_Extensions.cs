@@ -5,7 +5,7 @@ using NVP.API.Nodes;
 namespace McCOM2.SymSpdsBoundForm
 {
     [NVP_Manifest_Creator.NVP_Manifest(Text = "0x00000345", ViewType = "Data")]
-    [NodeInput("SymSpdsBoundForm", typeof(object), (string)(null))]
+    [NodeInput("SymSpdsBoundForm", typeof(object))]
     public class Type : INode
     {
         public NodeResult Execute(INVPData context, System.Collections.Generic.List<NodeResult> inputs)
@@ -15,8 +15,8 @@ namespace McCOM2.SymSpdsBoundForm
             return new NodeResult((object)val2._i.Type, false);
         }
     }
-    [NodeInput("SymSpdsBoundForm", typeof(object), (string)(null))]
-    [NodeInput("McCOM2.SymBoundFormType", typeof(object), (string)(null))]
+    [NodeInput("SymSpdsBoundForm", typeof(object))]
+    [NodeInput("McCOM2.SymBoundFormType", typeof(object))]
     [NVP_Manifest_Creator.NVP_Manifest(Text = "0x00000345", ViewType = "Modifier")]
     public class Set_Type : INode
     {
@@ -29,7 +29,7 @@ namespace McCOM2.SymSpdsBoundForm
         }
     }
     [NVP_Manifest_Creator.NVP_Manifest(Text = "0x0000033b", ViewType = "Data")]
-    [NodeInput("SymSpdsBoundForm", typeof(object), (string)(null))]
+    [NodeInput("SymSpdsBoundForm", typeof(object))]
     public class Direction : INode
     {
         public NodeResult Execute(INVPData context, System.Collections.Generic.List<NodeResult> inputs)
@@ -39,8 +39,8 @@ namespace McCOM2.SymSpdsBoundForm
             return new NodeResult((object)val2._i.Direction, false);
         }
     }
-    [NodeInput("SymSpdsBoundForm", typeof(object), (string)(null))]
-    [NodeInput("pnValue", typeof(object), (string)(null))]
+    [NodeInput("SymSpdsBoundForm", typeof(object))]
+    [NodeInput("pnValue", typeof(object))]
     [NVP_Manifest_Creator.NVP_Manifest(Text = "0x0000033b", ViewType = "Modifier")]
     public class Set_Direction : INode
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace McCOM2.SymSpdsCorrection
 {
     [NVP_Manifest_Creator.NVP_Manifest(Text = "0x00000356", ViewType = "Data")]
-    [NVP.API.Nodes.NodeInput("SymSpdsCorrection", typeof(object), (string)(null))]
+    [NVP.API.Nodes.NodeInput("SymSpdsCorrection", typeof(object))]
     public class Leaders : NVP.API.Nodes.INode
     {
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs)

@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 using nanoCAD;
-using NVP.Core;
-using NVP.Data;
-using NVP.Json;
 
 
 

@@ -1,5 +1,4 @@
 using McCOM2.SymSpdsPosition;
-using NVP.API.Modular;
 using NVP.API.Nodes;
 using System.Collections.Generic;
 

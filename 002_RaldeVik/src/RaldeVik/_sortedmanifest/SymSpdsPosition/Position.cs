@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NVP.API;
-using NVP.API.Modular;
 using NVP.API.Nodes;
 
 

@@ -3,11 +3,7 @@ using System;
 using System.Collections.Generic;
 
 using System.Windows;
-using System.Windows.Controls;
 
-using NVP.Core.API;
-using NVP.MVVM;
-using NVP.Module;
 
 using NVP_Manifest_Creator;
 

@@ -4,11 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using System.Windows;
-using System.Windows.Controls;
 
-using NVP.Core.API;
-using NVP.MVVM;
-using NVP.Module;
 
 using NVP_Manifest_Creator;
 

@@ -1,7 +1,6 @@
 using NVP_Manifest_Creator;
 
 using NVP.API.Nodes;
-using NVP.API.Node_Operations;
 
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NVP.Core.API;
 using NVP.API.Nodes;
 using System.Linq;
 using NVP_Manifest_Creator;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using McCom2.SymSpds;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using McCom2.McCOM2.SymSpdsNoteSecant;
 
 namespace McCOM2.SymSpdsNoteSecant
 {

@@ -1,7 +1,5 @@
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using NVP.Ext_Manifest_Creator.Attributes;
-using NVP.API.RT_Ext;
 using System.Collections.Generic;
 
 namespace nanoCAD.nanoCADUtility

@@ -1,11 +1,7 @@
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using NVP.Ext_Manifest_Creator.Attributes;
-using NVP.API.RT_Ext;
 using System;
 using System.Collections.Generic;
-using NVP.G_SDK;
-using NVP.Host;
 using nanoCAD;
 
 namespace nanoCAD.nanoCADUtility

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using NVP;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using Line2D = NVP.Geom.Line2D;
 
 namespace Renga.QuantityContainer
 {

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using NVP_Manifest_Creator;
 using NVP.API;
 using NVP.API.Nodes;
-using Object = Renga.Object;
 using System.Security.Policy;
-using Element = Renga.Element;
 
 namespace Renga.RebarStyle
 {

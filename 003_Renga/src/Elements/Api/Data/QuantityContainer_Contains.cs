@@ -5,8 +5,6 @@ using System.Linq;
 using NVP;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using Renga.NET.GUIDs;
-using Line2D = NVP.Geom.Line2D;
 
 namespace Renga.QuantityContainer
 {   

@@ -1,4 +1,3 @@
-using NVP.API.Core;
 using NVP.API.Nodes;
 using Renga;
 using NVP_Manifest_Creator;

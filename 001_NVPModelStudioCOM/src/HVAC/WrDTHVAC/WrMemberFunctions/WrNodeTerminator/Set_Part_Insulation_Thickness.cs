@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NVP.Data;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator; 
  

@@ -1,10 +1,9 @@
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using static allaFen.WrInLine.Cad;
 
 namespace allaFen.WrInLine
 {
-    [NVP_Manifest("property Angle", ViewType = "Modifier")]
+    [NVP_Manifest(Text = "property Angle", ViewType = "Modifier")]
     [NodeInput("WrInLine", typeof(object))]
     [NodeInput("pVal", typeof(double))]
     public class Set_Angle : INode

@@ -1,10 +1,9 @@
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using static allaFen.WrInLine.Cad;
 
 namespace allaFen.WrInLine
 {
-    [NVP_Manifest("property FlowDependence", ViewType = "Data")]
+    [NVP_Manifest(Text = "property FlowDependence", ViewType = "Data")]
     [NodeInput("WrInLine", typeof(object))]
     public class FlowDependence : INode
     {

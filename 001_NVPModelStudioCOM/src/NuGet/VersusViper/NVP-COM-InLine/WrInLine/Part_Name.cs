@@ -1,10 +1,9 @@
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using static allaFen.WrInLine.Cad;
 
 namespace allaFen.WrInLine
 {
-    [NVP_Manifest("property Part_Name", ViewType = "Data")]
+    [NVP_Manifest(Text = "property Part_Name", ViewType = "Data")]
     [NodeInput("WrInLine", typeof(object))]
     public class Part_Name : INode
     {

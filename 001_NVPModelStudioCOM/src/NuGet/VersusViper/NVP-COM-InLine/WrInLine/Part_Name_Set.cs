@@ -1,10 +1,9 @@
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using static allaFen.WrInLine.Cad;
 
 namespace allaFen.WrInLine
 {
-    [NVP_Manifest("property Part_Name", ViewType = "Modifier")]
+    [NVP_Manifest(Text = "property Part_Name", ViewType = "Modifier")]
     [NodeInput("WrInLine", typeof(object))]
     [NodeInput("pVal", typeof(string))]
     public class Set_Part_Name : INode

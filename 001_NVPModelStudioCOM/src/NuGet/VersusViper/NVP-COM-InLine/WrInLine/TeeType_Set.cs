@@ -1,10 +1,9 @@
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using static allaFen.WrInLine.Cad;
 
 namespace allaFen.WrInLine
 {
-    [NVP_Manifest("property TeeType", ViewType = "Modifier")]
+    [NVP_Manifest(Text = "property TeeType", ViewType = "Modifier")]
     [NodeInput("WrInLine", typeof(object))]
     [NodeInput("pVal", typeof(object))]
     public class Set_TeeType : INode

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NVP.API.Nodes;
-using System.Windows.Controls;
 
 namespace allaFen.WrNodeElbow;
 

@@ -2,8 +2,6 @@ using NVP_Manifest_Creator;
 using System;
 using System.Collections.Generic;
 using NVP.API.Nodes;
-using ModelStudioCOM;
-using ArchiCADLib;
 
 namespace ironObjComLib.WrAECSection
 {

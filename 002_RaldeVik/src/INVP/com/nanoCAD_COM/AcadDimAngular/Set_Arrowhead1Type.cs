@@ -1,5 +1,4 @@
 using NVP.API;
-using NVP.API.Help;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 

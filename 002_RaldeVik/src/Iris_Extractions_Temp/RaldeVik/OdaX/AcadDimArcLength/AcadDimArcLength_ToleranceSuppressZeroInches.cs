@@ -5,11 +5,7 @@ using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 
 using NVP.API;
-using NVP.Core.Expressions;
 using NVP.API.Nodes;
-using NVP.API.Nodes.Attributes;
-using NVP.API.Nodes.Enums;
-using NVP.API.Properties;
 
 using NVP_Manifest_Creator;
 

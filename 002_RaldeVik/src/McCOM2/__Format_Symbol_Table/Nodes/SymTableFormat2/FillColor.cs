@@ -10,6 +10,6 @@ public class FillColor : INode
     public NodeResult? Execute(INVPData context, List<NodeResult> inputs)
     {
         var symTableFormat2 = inputs[0].Value;
-        return new NodeResult(((dynamic)symTableFormat2)._i.FillColor, IsJoint: false);
+        return new NodeResult(((dynamic)symTableFormat2)._i.FillColor, false);
     }
 }

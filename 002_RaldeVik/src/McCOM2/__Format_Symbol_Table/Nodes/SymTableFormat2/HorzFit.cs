@@ -10,6 +10,6 @@ public class HorzFit : INode
     public NodeResult? Execute(INVPData context, List<NodeResult> inputs)
     {
         var symTableFormat2 = inputs[0].Value;
-        return new NodeResult(((dynamic)symTableFormat2)._i.HorzFit, IsJoint: false);
+        return new NodeResult(((dynamic)symTableFormat2)._i.HorzFit, false);
     }
 }

@@ -14,6 +14,6 @@ public class SymTableFormat2_ConstructorCast : INode
 
         _i = ((dynamic)config)._i as ISymTableFormat2;
         if (_i == null) { throw new Exception("Invalid casting"); }
-        return new NodeResult(this, IsJoint: false);
+        return new NodeResult(this, false);
     }
 }

@@ -10,6 +10,6 @@ public class VertFit : INode
     public NodeResult? Execute(INVPData context, List<NodeResult> inputs)
     {
         var symTableFormat2 = inputs[0].Value;
-        return new NodeResult(((dynamic)symTableFormat2)._i.VertFit, IsJoint: false);
+        return new NodeResult(((dynamic)symTableFormat2)._i.VertFit, false);
     }
 }

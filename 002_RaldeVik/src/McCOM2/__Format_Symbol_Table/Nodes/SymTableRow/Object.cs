@@ -10,6 +10,6 @@ public class Object : INode
     public NodeResult? Execute(INVPData context, List<NodeResult> inputs)
     {
         var tableRow = inputs[0].Value;
-        return new NodeResult(((dynamic)tableRow)._i.Object, IsJoint: false);
+        return new NodeResult(((dynamic)tableRow)._i.Object, false);
     }
 }

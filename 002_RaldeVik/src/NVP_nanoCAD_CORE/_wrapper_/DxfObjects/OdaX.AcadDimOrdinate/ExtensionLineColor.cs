@@ -4,7 +4,7 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDimOrdinate
 {
     [NVP_Manifest(Text = "Specifies or returns the color of extension lines.", ViewType = "Data" )]
-    [NodeInput( key: "AcadDimOrdinate" )]
+    [NodeInput("AcadDimOrdinate", typeof(object))]
     public class ExtensionLineColor : INode
     {
         public NodeResult Execute( INVPData context, List<NodeResult> inputs ) 

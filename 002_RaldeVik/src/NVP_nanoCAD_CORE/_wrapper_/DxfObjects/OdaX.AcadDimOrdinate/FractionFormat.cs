@@ -4,7 +4,7 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDimOrdinate
 {
     [NVP_Manifest(Text = "Specifies or returns how fractions display for dimensions.", ViewType = "Data")]
-    [NodeInput( key: "AcadDimOrdinate" )]
+    [NodeInput("AcadDimOrdinate", typeof(object))]
     public class FractionFormat : INode
     {
         public NodeResult Execute( INVPData context, List<NodeResult> inputs ) 

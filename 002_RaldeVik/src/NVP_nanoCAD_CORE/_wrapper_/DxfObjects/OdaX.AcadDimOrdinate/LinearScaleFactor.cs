@@ -4,7 +4,7 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDimOrdinate
 {
     [NVP_Manifest(Text = "Specifies or returns the scale factor for linear dimensions.", ViewType = "Data")]
-    [NodeInput( key: "AcadDimOrdinate" )]
+    [NodeInput("AcadDimOrdinate", typeof(object))]
     public class LinearScaleFactor : INode
     {
         public NodeResult Execute( INVPData context, List<NodeResult> inputs ) 

@@ -4,8 +4,8 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDimOrdinate
 {
     [NVP_Manifest(Text = "not including angular dimensions).", ViewType = "Modifier" )]
-    [NodeInput( key: "AcadDimOrdinate" )]
-    [NodeInput( key: "prefix", type: typeof( string ) )]
+    [NodeInput("AcadDimOrdinate", typeof(object))]
+    [NodeInput("prefix", typeof( string ))]
     public class Set_AltTextSuffix : INode
     {
         public NodeResult Execute( INVPData context, List<NodeResult> inputs )

@@ -4,8 +4,8 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDimOrdinate
 {
     [NVP_Manifest(Text = "Specifies or returns how fractions display for dimensions.", ViewType = "Modifier")]
-    [NodeInput( key: "AcadDimOrdinate" )]
-    [NodeInput( key: "OdaX.AcDimFractionType" )]
+    [NodeInput("AcadDimOrdinate", typeof(object))]
+    [NodeInput("OdaX.AcDimFractionType", typeof(object))]
     public class Set_FractionFormat : INode
     {
         public NodeResult Execute( INVPData context, List<NodeResult> inputs )

@@ -4,8 +4,8 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDimOrdinate
 {
     [NVP_Manifest(Text = "Specifies or returns the scale factor for linear dimensions.", ViewType = "Modifier")]
-    [NodeInput( key: "AcadDimOrdinate" )]
-    [NodeInput( key: "Type" )]
+    [NodeInput("AcadDimOrdinate", typeof(object))]
+    [NodeInput("Type", typeof(object))]
     public class Set_LinearScaleFactor : INode
     {
         public NodeResult Execute( INVPData context, List<NodeResult> inputs )

@@ -4,8 +4,8 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDimOrdinate
 {
     [NVP_Manifest(Text = "Specifies or returns the number of decimal places for the primary units of dimensions.", ViewType = "Modifier")]
-    [NodeInput( key: "AcadDimOrdinate" )]
-    [NodeInput( key: "OdaX.AcDimPrecision" )]
+    [NodeInput("AcadDimOrdinate", typeof(object))]
+    [NodeInput("OdaX.AcDimPrecision", typeof(object))]
     public class Set_PrimaryUnitsPrecision : INode
     {
         public NodeResult Execute( INVPData context, List<NodeResult> inputs )

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NVP.Core.API;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
 

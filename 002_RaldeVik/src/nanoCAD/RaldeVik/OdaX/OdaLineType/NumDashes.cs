@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NVP.Color;
 using NVP_Manifest_Creator;
 using NVP.API.Nodes;
 using System;

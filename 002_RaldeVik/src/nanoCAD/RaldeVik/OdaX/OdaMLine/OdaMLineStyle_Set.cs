@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Windows.Media;
-using NVP.Color;
 using NVP_Manifest_Creator;
 using NVP.API.Nodes;
 using System;
@@ -8,7 +6,6 @@ using System;
 namespace OdaX.OdaMLineStyle
 {
     using Object = System.Object;
-    using OdaMLine;
     using OdaLineType;
     
     [NVP_Manifest(Text = "Returns the Color object for an existing element in this MLine Style", ViewType = "Modifier")]

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Renga;
-using NVP_COM_Common;
 using NVP_Manifest_Creator;
 using NVP.API.Nodes;
 using NVP;
-using NVP.DataBase;
 
 namespace Renga.WallParams
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using NVP.API.Nodes;
 using NVP_Manifest_Creator;
-using static NVP.API.Nodes.UI_Instructions;
 
 namespace ironObjComLib.WrAECSite
 {

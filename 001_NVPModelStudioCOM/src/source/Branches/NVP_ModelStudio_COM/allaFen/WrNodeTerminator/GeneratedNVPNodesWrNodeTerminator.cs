@@ -1,11 +1,5 @@
 using System.Collections.Generic;
-using allaFen.WrapperClass;
 using NVP.API.Nodes;
-using NVP.ExtensionMethods;
-using NVP.Behaviors;
-using NVP.IOManager;
-using NVP.Core;
-using NVP.ExternalThread;
 using NVP_Manifest_Creator;
 
 namespace allaFen.WrNodeTerminator

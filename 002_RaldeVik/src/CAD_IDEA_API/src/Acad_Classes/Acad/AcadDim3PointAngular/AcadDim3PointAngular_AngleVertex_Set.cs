@@ -4,8 +4,8 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDim3PointAngular;
 
 [NVP_Manifest(Text = "Specifies or returns the vertex of the angle measured by the dimension.", ViewType = "Modifier")]
-[NodeInput("AcadDim3PointAngular")]
-[NodeInput("AngleVertex")]
+[NodeInput("AcadDim3PointAngular", typeof(object))]
+[NodeInput("AngleVertex", typeof(object))]
 public class Set_AngleVertex : INode
 {
     public NodeResult Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)

@@ -4,7 +4,7 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDim3PointAngular;
 
 [NVP_Manifest(Text = "Specifies or returns the color of dimension lines.", ViewType = "Data")]
-[NodeInput("AcadDim3PointAngular")]
+[NodeInput("AcadDim3PointAngular", typeof(object))]
 public class DimensionLineColor : INode
 {
     public NodeResult Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)

@@ -4,8 +4,8 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDim3PointAngular;
 
 [NVP_Manifest(Text = "Specifies or returns the color of dimension lines.", ViewType = "Modifier")]
-[NodeInput("AcadDim3PointAngular")]
-[NodeInput("Type")]
+[NodeInput("AcadDim3PointAngular", typeof(object))]
+[NodeInput("Type", typeof(object))]
 public class Set_DimensionLineColor : INode
 {
     public NodeResult Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)

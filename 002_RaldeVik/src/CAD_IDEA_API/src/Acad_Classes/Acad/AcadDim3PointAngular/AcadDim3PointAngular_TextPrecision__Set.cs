@@ -4,8 +4,8 @@ using NVP_Manifest_Creator;
 namespace OdaX.AcadDim3PointAngular;
 
 [NVP_Manifest(Text = "Specifies or returns the number of decimal places for angular dimension text.", ViewType = "Modifier")]
-[NodeInput("AcadDim3PointAngular")]
-[NodeInput("OdaX.AcDimPrecision")]
+[NodeInput("AcadDim3PointAngular", typeof(object))]
+[NodeInput("OdaX.AcDimPrecision", typeof(object))]
 public class Set_TextPrecision : INode
 {
     public NodeResult Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Windows;
 
 using NVP_Manifest_Creator;
-using NVP.API.Nodes.Mods;
-using NVP.Common.Nodes.Mods;
 
 namespace McCOM2.McCOMPlugin2
 {

@@ -4,9 +4,9 @@ using System.Collections.Generic;
 
 namespace McCOM2.SymTolerance
 {
-    [NVP_Manifest(Text = "0x0000058b", ViewType = nameof(ViewTypes.Modifier))]
-    [NodeInput(nameof(Namings.SymTolerance), typeof(object))]
-    [NodeInput(nameof(Namings.pvPoint), typeof(object))]
+    [NVP_Manifest(Text = "0x0000058b", ViewType = "Modifier")]
+    [NodeInput("SymTolerance", typeof(object))]
+    [NodeInput("pvPoint", typeof(object))]
     public class Set_TextPosition : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -17,8 +17,8 @@ namespace McCOM2.SymTolerance
         }
     }
 
-    [NVP_Manifest(Text = "0x0000058c", ViewType = nameof(ViewTypes.Data))]
-    [NodeInput(nameof(Namings.SymTolerance), typeof(object))]
+    [NVP_Manifest(Text = "0x0000058c", ViewType = "Data")]
+    [NodeInput("SymTolerance", typeof(object))]
     public class Text : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -29,9 +29,9 @@ namespace McCOM2.SymTolerance
         }
     }
 
-    [NVP_Manifest(Text = "0x0000058c", ViewType = nameof(ViewTypes.Modifier))]
-    [NodeInput(nameof(Namings.SymTolerance), typeof(object))]
-    [NodeInput(nameof(Namings.pbstrValue), typeof(string))]
+    [NVP_Manifest(Text = "0x0000058c", ViewType = "Modifier")]
+    [NodeInput("SymTolerance", typeof(object))]
+    [NodeInput("pbstrValue", typeof(string))]
     public class Set_Text : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -42,8 +42,8 @@ namespace McCOM2.SymTolerance
         }
     }
 
-    [NVP_Manifest(Text = "0x0000058f", ViewType = nameof(ViewTypes.Data))]
-    [NodeInput(nameof(Namings.SymTolerance), typeof(object))]
+    [NVP_Manifest(Text = "0x0000058f", ViewType = "Data")]
+    [NodeInput("SymTolerance", typeof(object))]
     public class Records : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -54,8 +54,8 @@ namespace McCOM2.SymTolerance
         }
     }
 
-    [NVP_Manifest(Text = "0x0000058e", ViewType = nameof(ViewTypes.Data))]
-    [NodeInput(nameof(Namings.SymTolerance), typeof(object))]
+    [NVP_Manifest(Text = "0x0000058e", ViewType = "Data")]
+    [NodeInput("SymTolerance", typeof(object))]
     public class Leaders : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -1,5 +1,4 @@
 using NVP.API.Nodes;
-using NVP.Graph.DataModel;
 using NVP_Manifest_Creator;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using NVP.API.Nodes;
-using NVP.Core.API.ISC;
 using System.Collections.Generic;
 using NVP_Manifest_Creator;
 

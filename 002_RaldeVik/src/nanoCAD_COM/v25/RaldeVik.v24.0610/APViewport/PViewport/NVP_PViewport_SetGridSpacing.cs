@@ -1,6 +1,5 @@
 using NVP.API.Nodes;
 using System.Collections.Generic;
-using NVP.Core.API.ISC;
 using NVP_Manifest_Creator;
 
 namespace OdaX.AcadPViewport

@@ -1,8 +1,6 @@
 using NVP;
 using NVP.API;
 using NVP.API.Nodes;
-using NVP.Core.API;
-using NVP.Core.Utility.ExceptionHandler;
 using NVP_Manifest_Creator;
 using System.Collections.Generic;
 

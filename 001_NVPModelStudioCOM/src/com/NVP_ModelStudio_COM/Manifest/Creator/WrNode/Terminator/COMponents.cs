@@ -8,7 +8,7 @@ namespace allaFen.WrNodeTerminator {
     public class Bom_Comment: NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(INVPData context, List<NodeResult> inputs) {
             dynamic vComponent = inputs[0].Value;
-            return new NodeResult(vComponent._i.Bom_Comment,NotHandled:false);
+            return new NodeResult(vComponent._i.Bom_Comment, false);
         }
     }
     [NVP_Manifest(Text = "property Bom_Comment", ViewType = "Modifier")]
@@ -26,7 +26,7 @@ namespace allaFen.WrNodeTerminator {
     public class HasConnectionJoin : NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(INVPData context, List<NodeResult> inputs) {
             dynamic vComponent = inputs[0].Value;
-            return new NodeResult(vComponent._i.HasConnectionJoin,NotHandled:false);
+            return new NodeResult(vComponent._i.HasConnectionJoin, false);
         }
     }
     [NVP_Manifest(Text = "property ConnectionJoin", ViewType = "Data")]
@@ -34,7 +34,7 @@ namespace allaFen.WrNodeTerminator {
     public class ConnectionJoin: NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(INVPData context, List<NodeResult> inputs) {
             dynamic vComponent = inputs[0].Value;
-            return new NodeResult(vComponent._i.ConnectionJoin,NotHandled:false);
+            return new NodeResult(vComponent._i.ConnectionJoin, false);
         }
     }
     [NVP_Manifest(Text = "property HasConnectionJoinStart", ViewType = "Data")]
@@ -42,7 +42,7 @@ namespace allaFen.WrNodeTerminator {
     public class HasConnectionJoinStart: NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(INVPData context, List<NodeResult> inputs) {
             dynamic vComponent = inputs[0].Value;
-            return new NodeResult(vComponent._i.HasConnectionJoinStart,NotHandled:false);
+            return new NodeResult(vComponent._i.HasConnectionJoinStart, false);
         }
     }
     [NVP_Manifest(Text = "property ConnectionJoinStart", ViewType = "Data")]
@@ -50,7 +50,7 @@ namespace allaFen.WrNodeTerminator {
     public class ConnectionJoinStart: NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(INVPData context, List<NodeResult> inputs) {
             dynamic vComponent = inputs[0].Value;
-            return new NodeResult(vComponent._i.ConnectionJoinStart,NotHandled:false);
+            return new NodeResult(vComponent._i.ConnectionJoinStart, false);
         }
     }
     [NVP_Manifest(Text = "property HasConnectionJoinEnd", ViewType = "Data")]
@@ -58,7 +58,7 @@ namespace allaFen.WrNodeTerminator {
     public class HasConnectionJoinEnd: NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(INVPData context, List<NodeResult> inputs) {
             dynamic vComponent = inputs[0].Value;
-            return new NodeResult(vComponent._i.HasConnectionJoinEnd,NotHandled:false);
+            return new NodeResult(vComponent._i.HasConnectionJoinEnd, false);
         }
     }
     [NVP_Manifest(Text = "property ConnectionJoinEnd", ViewType = "Data")]
@@ -66,7 +66,7 @@ namespace allaFen.WrNodeTerminator {
     public class ConnectionJoinEnd: NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(INVPData context, List<NodeResult> inputs) {
             dynamic vComponent = inputs[0].Value;
-            return new NodeResult(vComponent._i.ConnectionJoinEnd,NotHandled:false);
+            return new NodeResult(vComponent._i.ConnectionJoinEnd, false);
         }
     }
     [NVP_Manifest(Text = "property LockComponent", ViewType = "Data")]
@@ -74,7 +74,7 @@ namespace allaFen.WrNodeTerminator {
     public class PartPipe_Lock: NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(INVPData context, List<NodeResult> inputs) {
             dynamic vComponent = inputs[0].Value;
-            return new NodeResult(vComponent._i.PartPipe_Lock,NotHandled:false);
+            return new NodeResult(vComponent._i.PartPipe_Lock, false);
         }
     }
 }

@@ -5,8 +5,8 @@ using System.Collections.Generic;
 
 namespace McCOM2.SymTableRow
 {
-    [NVP_Manifest(ViewType = nameof(ViewTypes.Modifier))]
-    [NodeInput(nameof(Namings.dynamic), typeof(object))]
+    [NVP_Manifest(ViewType = "Modifier")]
+    [NodeInput("dynamic", typeof(object))]
     public class SymTableRow_Constructor : INode
     {
         public ISymTableRow _i;
@@ -21,8 +21,8 @@ namespace McCOM2.SymTableRow
         }
     }
 
-    [NVP_Manifest(ViewType = nameof(ViewTypes.Modifier))]
-    [NodeInput(nameof(Namings.dynamic), typeof(object))]
+    [NVP_Manifest(ViewType = "Modifier")]
+    [NodeInput("dynamic", typeof(object))]
     public class SymTableRow_ConstructorCast : INode
     {
         public ISymTableRow _i;
@@ -38,9 +38,9 @@ namespace McCOM2.SymTableRow
         }
     }
 
-    [NVP_Manifest(Text = "0x0000050f", ViewType = nameof(ViewTypes.Data))]
-    [NodeInput(nameof(Namings.SymTableRow), typeof(object))]
-    [NodeInput(nameof(Namings.nIndex), typeof(object))]
+    [NVP_Manifest(Text = "0x0000050f", ViewType = "Data")]
+    [NodeInput("SymTableRow", typeof(object))]
+    [NodeInput("nIndex", typeof(object))]
     public class Cell : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -51,8 +51,8 @@ namespace McCOM2.SymTableRow
         }
     }
 
-    [NVP_Manifest(Text = "0x00000510", ViewType = nameof(ViewTypes.Data))]
-    [NodeInput(nameof(Namings.SymTableRow), typeof(object))]
+    [NVP_Manifest(Text = "0x00000510", ViewType = "Data")]
+    [NodeInput("SymTableRow", typeof(object))]
     public class Count : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -63,8 +63,8 @@ namespace McCOM2.SymTableRow
         }
     }
 
-    [NVP_Manifest(Text = "0x00000517", ViewType = nameof(ViewTypes.Data))]
-    [NodeInput(nameof(Namings.SymTableRow), typeof(object))]
+    [NVP_Manifest(Text = "0x00000517", ViewType = "Data")]
+    [NodeInput("SymTableRow", typeof(object))]
     public class Width : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -75,8 +75,8 @@ namespace McCOM2.SymTableRow
         }
     }
 
-    [NVP_Manifest(Text = "0x00000512", ViewType = nameof(ViewTypes.Data))]
-    [NodeInput(nameof(Namings.SymTableRow), typeof(object))]
+    [NVP_Manifest(Text = "0x00000512", ViewType = "Data")]
+    [NodeInput("SymTableRow", typeof(object))]
     public class Height : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)

@@ -1,7 +1,5 @@
 using NVP_Manifest_Creator;
-using NVP.Core.Utility;
 using NVP.API.Nodes;
-using NVP.API.Extensions;
 
 using System.Collections.Generic;
 

@@ -5,7 +5,7 @@ using NVP.API.Nodes;
 
 namespace ironObjComLib.WrAECSurfaceBase
 {
-    [NVP_Manifest_Creator.NVP_Manifest(Text = "property" + ' ' + "Part_Name" + "", ViewType = "Data")]
+    [NVP_Manifest_Creator.NVP_Manifest(Text = "property Part_Name", ViewType = "Data")]
     [NodeInput("WrAECSurfaceBase", typeof(Object))]
     public class Part_Name : INode
     {

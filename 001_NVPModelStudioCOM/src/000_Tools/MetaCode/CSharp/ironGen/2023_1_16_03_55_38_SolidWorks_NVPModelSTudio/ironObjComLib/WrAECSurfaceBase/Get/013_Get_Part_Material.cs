@@ -5,7 +5,7 @@ using NVP.API.Nodes;
 
 namespace ironObjComLib.WrAECSurfaceBase
 {
-    [NVP_Manifest_Creator.NVP_Manifest(Text = "property" + ' ' + "Part_Material" + "", ViewType = "Data")]
+    [NVP_Manifest_Creator.NVP_Manifest(Text = "property Part_Material", ViewType = "Data")]
     [NodeInput("WrAECSurfaceBase", typeof(Object))]
     public class Part_Material : INode
     {

@@ -5,7 +5,7 @@ using NVP.API.Nodes;
 
 namespace ironObjComLib.WrAECSurfaceBase
 {
-    [NVP_Manifest_Creator.NVP_Manifest(Text = "property" + ' ' + "UnitPosition" +"", ViewType = "Modifier")]
+    [NVP_Manifest_Creator.NVP_Manifest(Text = "property UnitPosition", ViewType = "Modifier")]
     [NodeInput("WrAECSurfaceBase", typeof(Object))]
     [NodeInput("pVal", typeof(Object))]
     public class Set_Position : INode

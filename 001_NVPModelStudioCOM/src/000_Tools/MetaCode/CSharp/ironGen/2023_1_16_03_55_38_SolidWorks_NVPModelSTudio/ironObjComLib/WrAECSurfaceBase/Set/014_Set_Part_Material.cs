@@ -5,7 +5,7 @@ using NVP.API.Nodes;
 
 namespace ironObjComLib.WrAECSurfaceBase
 {
-    [NVP_Manifest_Creator.NVP_Manifest(Text = "property" + ' ' + "Part_Material" + "", ViewType = "Modifier")]
+    [NVP_Manifest_Creator.NVP_Manifest(Text = "property Part_Material", ViewType = "Modifier")]
     [NodeInput("WrAECSurfaceBase", typeof(Object))]
     [NodeInput("pVal", typeof(string))]
     public class Set_Part_Material : INode
