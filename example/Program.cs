@@ -15,3 +15,21 @@ foreach (var (name, library) in libraries)
         .Select(g => $"{g.Key} {g.Count()}");
     Console.WriteLine($"{name}: {string.Join(", ", counts)}");
 }
+
+// Runs the node of that full name from a library, its inputs fed as NodeControls, and prints its output.
+object Run(string library, string node, params object[] inputs)
+{
+    object result = ((INode)Activator.CreateInstance(libraries[library].GetType(node, true)))
+        .Execute(null, inputs.Select(i => (NodeResult)new NodeControl(i)).ToList())?.Value;
+    Console.WriteLine($"  {node} -> {(result is System.Collections.IEnumerable list && result is not string ? $"[{string.Join(", ", list.Cast<object>())}]" : result)}");
+    return result;
+}
+
+Console.WriteLine("Renga chain: selection -> floor thickness");
+var model = new RengaInMemory.Model();
+model.Objects.Add(new RengaInMemory.Floor { Thickness = 0.2 });
+model.Objects.Add(new RengaInMemory.Floor { Thickness = 0.3 });
+model.Objects.Add(new RengaInMemory.Window { Width = 1.2 });
+var modelNode = Run("NVP_Renga_COM", "Renga.Model.Model_Constructor", model);
+foreach (var floor in (System.Collections.IEnumerable)Run("NVP_Renga_COM", "Renga.Selection.GetObjectsFromModelByClass", modelNode, Renga.enum_SelectionType.SelectionType.IFloorParams))
+    Run("NVP_Renga_COM", "Renga.FloorParams.Thickness", floor);

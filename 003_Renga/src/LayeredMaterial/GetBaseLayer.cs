@@ -11,7 +11,7 @@ namespace Renga.LayeredMaterial
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _obj0_ = ((NodeControl)inputs[0]).Value;
-            dynamic _return_ = _obj0_._i.GetBaseLayer;
+            dynamic _return_ = _obj0_._i.GetBaseLayer();
             return new NodeResult((object)_return_);
         }
     }

@@ -15,7 +15,7 @@ namespace Renga.Arc2D
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic CS_i = inputs[0].Value;
-            return new NodeResult(CS_i._i.GetCenter, false);
+            return new NodeResult(CS_i._i.GetCenter(), false);
         }
     }
     

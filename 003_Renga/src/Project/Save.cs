@@ -12,7 +12,7 @@ namespace Renga.Project
         public NodeResult Execute(NVP.API.Nodes.INVPData context, List<NodeResult> inputs)
         {
             dynamic a = inputs[0].Value;
-            return new NodeResult(a._i.Save, false);
+            return new NodeResult(a._i.Save(), false);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Renga.WallContour
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             var WallContour = ((NodeControl)inputs[0]).Value as dynamic;
-            return new NodeResult(WallContour._i.GetContour as dynamic);
+            return new NodeResult(WallContour._i.GetContour() as dynamic);
         }
 
     }

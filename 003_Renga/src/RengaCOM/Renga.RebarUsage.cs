@@ -64,7 +64,7 @@ namespace Renga.RebarUsage
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
 			dynamic arg0 = inputs[0].Value;
-			var result = arg0._i.GetQuantities;
+			var result = arg0._i.GetQuantities();
 			return new NodeResult(result, false);
         }
     }
@@ -80,7 +80,7 @@ namespace Renga.RebarUsage
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
 			dynamic arg0 = inputs[0].Value;
-			var result = arg0._i.GetRebarGeometry;
+			var result = arg0._i.GetRebarGeometry();
 			return new NodeResult(result, false);
         }
     }
@@ -96,7 +96,7 @@ namespace Renga.RebarUsage
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
 			dynamic arg0 = inputs[0].Value;
-			var result = arg0._i.GetPlacements;
+			var result = arg0._i.GetPlacements();
 			return new NodeResult(result, false);
         }
     }

@@ -33,7 +33,7 @@ namespace Renga.Region2D
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
 			dynamic arg0 = inputs[0].Value;
-			var result = arg0._i.GetOuterContour;
+			var result = arg0._i.GetOuterContour();
 			return new NodeResult(result, false);
         }
     }

@@ -59,7 +59,7 @@ namespace Renga.ScreenshotService
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             var construct = (dynamic)inputs[0].Value;
-            return new NodeResult((object)construct._i.CreateSettings);
+            return new NodeResult((object)construct._i.CreateSettings());
         }
     }
 }

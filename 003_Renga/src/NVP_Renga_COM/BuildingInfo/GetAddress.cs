@@ -11,7 +11,7 @@ namespace Renga.BuildingInfo
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             var _BuildingInfo = inputs[0].Value;
-            return new NodeResult(((dynamic)_BuildingInfo)._i.GetAddress, false);
+            return new NodeResult(((dynamic)_BuildingInfo)._i.GetAddress(), false);
         }
     }
 }

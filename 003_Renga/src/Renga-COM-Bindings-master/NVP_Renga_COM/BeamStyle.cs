@@ -114,7 +114,7 @@ namespace Renga.BeamParams
             //Input
             dynamic arg1 = ((NodeControl)inputs[0]).Value;
 
-            return new NodeResult(arg1._i.GetBaseline);
+            return new NodeResult(arg1._i.GetBaseline());
         }
     }
 
@@ -140,7 +140,7 @@ namespace Renga.BeamParams
             //Input
             dynamic arg1 = ((NodeControl)inputs[0]).Value;
 
-            return new NodeResult(arg1._i.GetProfilePlacement);
+            return new NodeResult(arg1._i.GetProfilePlacement());
         }
     }
 

@@ -10,7 +10,7 @@ namespace Renga.Profile
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
 			dynamic obj = ((NodeControl)inputs[0]).Value;
-			return new NodeResult((object)obj._i.GetCenterOfMass, false);
+			return new NodeResult((object)obj._i.GetCenterOfMass(), false);
 		}
 	}
 }

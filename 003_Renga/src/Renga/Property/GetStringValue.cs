@@ -12,7 +12,7 @@ namespace Renga.Property
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic prop_c = ((NodeControl)inputs[0]).Value;
-            return new NodeResult(prop_c._i.GetStringValue, false);
+            return new NodeResult(prop_c._i.GetStringValue(), false);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Renga.Curve2D
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic curveDouble = ((NodeControl)inputs[0]).Value;
-            return new NodeResult(curveDouble._i.GetCopy,false);
+            return new NodeResult(curveDouble._i.GetCopy(),false);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Renga.Line3DParams
 		{
 			dynamic x1 = (object)inputs[0].Value;
 
-			return new NodeResult(x1._i.GetBaseline, dynamic: false);
+			return new NodeResult(x1._i.GetBaseline(), dynamic: false);
 		}
 		}
 

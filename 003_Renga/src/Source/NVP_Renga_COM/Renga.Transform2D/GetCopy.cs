@@ -12,7 +12,7 @@ namespace Renga.Transform2D
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
 			dynamic val0 = inputs[0].Value;
-			return new NodeResult(val0._i.GetCopy, false);
+			return new NodeResult(val0._i.GetCopy(), false);
 		}
 	}
 }

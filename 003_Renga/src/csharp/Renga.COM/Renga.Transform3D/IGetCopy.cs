@@ -11,7 +11,7 @@ namespace Renga.Transform3D
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic i0 = inputs[0].Value;
-            return new NodeResult(i0._i.GetCopy);
+            return new NodeResult(i0._i.GetCopy());
         }
     }
 }

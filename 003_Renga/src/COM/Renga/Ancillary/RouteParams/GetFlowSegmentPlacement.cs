@@ -11,7 +11,7 @@ namespace Renga.RouteParams
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
 			dynamic o = (inputs[0] as NodeControl).Value;
-			return new NodeResult(o._i.GetFlowSegmentPlacement, false);
+			return new NodeResult(o._i.GetFlowSegmentPlacement(), false);
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace Renga.FloorParams
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic input0 = ((NodeControl)inputs[0]).Value;
-            return new NodeResult(input0._i.GetContour, false);
+            return new NodeResult(input0._i.GetContour(), false);
         }
     }
 }

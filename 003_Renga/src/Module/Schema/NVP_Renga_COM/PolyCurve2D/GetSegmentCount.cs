@@ -15,7 +15,7 @@ namespace Renga.PolyCurve2D
             #region Node input values
             dynamic PolyCurve2D = ((NodeControl)inputs[0]).Value;
             #endregion
-            return new NodeResult(PolyCurve2D._i.GetSegmentCount, false);
+            return new NodeResult(PolyCurve2D._i.GetSegmentCount(), false);
 
         }
     }

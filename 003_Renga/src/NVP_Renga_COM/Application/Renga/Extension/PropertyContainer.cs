@@ -121,7 +121,7 @@ namespace Renga.PropertyContainer
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
 			dynamic _i = inputs[0].Value;
-			var res = _i._i.GetIds;
+			var res = _i._i.GetIds();
 			return new NodeResult(res, false);
 		}
 	}

@@ -13,7 +13,7 @@ namespace Renga.Model
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _val = ((NodeControl)inputs[0]).Value;
-            return new NodeResult((object)_val._i.CreateOperation, false);
+            return new NodeResult((object)_val._i.CreateOperation(), false);
         }
     }
 }

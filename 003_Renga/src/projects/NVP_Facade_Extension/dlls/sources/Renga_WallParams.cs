@@ -46,7 +46,7 @@ namespace Renga.WallParams
     public class GetContour : NVP.API.Nodes.INode {
     public NodeResult Execute(INVPData context, List<NodeResult> inputs) {
         var p_dyn = ((NodeControl) inputs[0]).Value;
-        var r_res = p_dyn._i.GetContour;
+        var r_res = p_dyn._i.GetContour();
         return new NodeResult(r_res, false);
     }
 }

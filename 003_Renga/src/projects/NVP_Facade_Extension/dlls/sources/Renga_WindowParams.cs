@@ -87,7 +87,7 @@ namespace Renga.WindowParams
     public class CalculateProjection : NVP.API.Nodes.INode {
     public NodeResult Execute(INVPData context, List<NodeResult> inputs) {
         var p_dyn = ((NodeControl) inputs[0]).Value;
-        var r_res = p_dyn._i.CalculateProjection;
+        var r_res = p_dyn._i.CalculateProjection();
         return new NodeResult(r_res, false);
     }
 }

@@ -54,7 +54,7 @@ namespace Renga.Region2D
             public NodeResult Execute(INVPData context, List<NodeResult> inputs)
             {
             var _object = (dynamic)((NodeControl)inputs[0]).Value;
-            return new NodeResult(_object._i.GetContourCount);
+            return new NodeResult(_object._i.GetContourCount());
         }
     }
 }

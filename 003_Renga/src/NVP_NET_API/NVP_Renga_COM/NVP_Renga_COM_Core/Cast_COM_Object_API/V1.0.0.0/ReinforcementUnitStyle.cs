@@ -56,7 +56,7 @@ namespace Renga.ReinforcementUnitStyle
             public NodeResult Execute(INVPData context, List<NodeResult> inputs)
             {
             var _object = (dynamic)((NodeControl)inputs[0]).Value;
-            return new NodeResult(_object._i.GetRebarUsages);
+            return new NodeResult(_object._i.GetRebarUsages());
         }
     }
     [NVP_Manifest(ViewType = "Data")]

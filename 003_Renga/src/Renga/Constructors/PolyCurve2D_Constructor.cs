@@ -1,0 +1,15 @@
+namespace Renga.PolyCurve2D {
+    [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier")]
+    [NVP.API.Nodes.NodeInput("dynamic", typeof(System.Object))]
+
+    public class PolyCurve2D_Constructor : NVP.API.Nodes.INode {
+		public IPolyCurve2D _i;
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
+            dynamic _i_input = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            _i = _i_input as IPolyCurve2D;
+			if(_i == null) {{ throw new System.Exception("Invalid casting"); }}
+            return new NVP.API.Nodes.NodeResult(this, false);
+        }
+
+    }
+}
