@@ -5,7 +5,6 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime;
 using McCOM2;
-using McCOM2.BOM;
 using RaldeVik;
 
 namespace RaldeVik
@@ -166,7 +165,7 @@ namespace McCOM2
 	public interface ISpdsGridAxesCollection : IEnumerable
 	{
 		[DispId(0)]
-		SpdsGridAxesSet Item
+		ISpdsGridAxesSet Item
 		{
 			[DispId(0)]
 			[MethodImpl(MethodImplOptions.InternalCall)]

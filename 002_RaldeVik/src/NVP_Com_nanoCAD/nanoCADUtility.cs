@@ -88,7 +88,7 @@ namespace nanoCAD.nanoCADUtility
         {
             var nanoCADUtility = ((global::NVP.API.Nodes.NodeControl)inputs[0]).Value;
             var nanoCADUtility_M0 = ((dynamic)nanoCADUtility)._i;
-            object nanoCADUtility_Dyn = ((dynamic)nanoCADUtility_M0).GetInput;
+            object nanoCADUtility_Dyn = ((dynamic)nanoCADUtility_M0).GetInput();
             return new NodeResult(nanoCADUtility_Dyn, false);
         }
     }

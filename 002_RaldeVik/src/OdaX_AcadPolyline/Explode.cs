@@ -14,7 +14,7 @@ namespace OdaX.AcadPolyline
 	public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 	{
 		dynamic _AcadPolyline = inputs[0].Value;
-		var _Explode = _AcadPolyline._i.Explode;
+		var _Explode = _AcadPolyline._i.Explode();
 
 		return new NodeResult(_Explode,false);
 	}

@@ -26,18 +26,6 @@ namespace nanoCAD.nanoCADApplication
     }
 
 
-    [NVP_Manifest(ViewType = "Data", Text = "Specifies whether the application or document window is displayed.")]
-    [NodeInput("nanoCADApplication", typeof(object))]
-    public class Visible : INode
-    {
-        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
-        {
-            dynamic nanoCADApplicationComObject = ((NodeControl)inputs[0]).Value;
-            return new NodeResult(nanoCADApplicationComObject._i.Visible, false);
-        }
-    }
-
-
     [NVP_Manifest(ViewType = "Modifier", Text = "Activates the application window.")]
     [NodeInput("nanoCADApplication", typeof(object))]
     public class Activate : INode

@@ -9,9 +9,9 @@ namespace McCOM2.BOMLeaderPosition
 [NVP.API.Nodes.NodeInput("dynamic", typeof(object))]
 public class BOMLeaderPosition_Constructor : NVP.API.Nodes.INode
 {   // Constructor
-    public McCOM2.BOMLeaderPosition.IBOMLeaderPosition _i = null;
+    public McCOM2.IBOMLeaderPosition _i = null;
     public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
-        {  @_i = ((NVP.API.Nodes.NodeControl)inputs[0]).Value as McCOM2.BOMLeaderPosition.IBOMLeaderPosition;
+        {  @_i = ((NVP.API.Nodes.NodeControl)inputs[0]).Value as McCOM2.IBOMLeaderPosition;
            if ( @_i == null )
                 throw new Exception( "Invalid casting" );
            return new NVP.API.Nodes.NodeResult(this, false);
@@ -23,9 +23,9 @@ public class BOMLeaderPosition_Constructor : NVP.API.Nodes.INode
 [NVP.API.Nodes.NodeInput("dynamic", typeof(object))]
 public class BOMLeaderPosition_ConstructorCast : NVP.API.Nodes.INode
 {   // Constructor
-    public McCOM2.BOMLeaderPosition.IBOMLeaderPosition _i = null;
+    public McCOM2.IBOMLeaderPosition _i = null;
     public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
-        {  @_i = (((dynamic)((NVP.API.Nodes.NodeControl)inputs[0]).Value)._i) as McCOM2.BOMLeaderPosition.IBOMLeaderPosition;
+        {  @_i = (((dynamic)((NVP.API.Nodes.NodeControl)inputs[0]).Value)._i) as McCOM2.IBOMLeaderPosition;
            if ( @_i == null )
                 throw new Exception( "Invalid casting" );
            return new NVP.API.Nodes.NodeResult(this, false);

@@ -9,9 +9,9 @@ namespace McCOM2.BOM
 [NVP.API.Nodes.NodeInput("dynamic", typeof(Object))]
 public class BOM_Constructor : NVP.API.Nodes.INode
 {   // Constructor
-    public McCOM2.BOM.IBOM _i = null;
+    public McCOM2.IBOM _i = null;
     public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
-        {  @_i = ((NVP.API.Nodes.NodeControl)inputs[0]).Value as McCOM2.BOM.IBOM;
+        {  @_i = ((NVP.API.Nodes.NodeControl)inputs[0]).Value as McCOM2.IBOM;
            if ( @_i == null )
                 throw new Exception( "Invalid casting" );
            return new NVP.API.Nodes.NodeResult(this, false);
@@ -23,9 +23,9 @@ public class BOM_Constructor : NVP.API.Nodes.INode
 [NVP.API.Nodes.NodeInput("dynamic", typeof(Object))]
 public class BOM_ConstructorCast : NVP.API.Nodes.INode
 {   // Constructor
-    public McCOM2.BOM.IBOM _i = null;
+    public McCOM2.IBOM _i = null;
     public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
-        {  @_i = (((dynamic)((NVP.API.Nodes.NodeControl)inputs[0]).Value)._i) as McCOM2.BOM.IBOM;
+        {  @_i = (((dynamic)((NVP.API.Nodes.NodeControl)inputs[0]).Value)._i) as McCOM2.IBOM;
            if ( @_i == null )
                 throw new Exception( "Invalid casting" );
            return new NVP.API.Nodes.NodeResult(this, false);

@@ -14,7 +14,7 @@ public interface IAcadHyperlinks : IEnumerable
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(0)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	AcadHyperlink Item([In] int Index);
+	IAcadHyperlink Item([In] int Index);
 
 	[DispId(1)]
 	int Count

@@ -14,7 +14,7 @@ public interface IAcadLayouts : IAcadObject, IEnumerable
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(0)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	new AcadLayout Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
+	new IAcadLayout Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
 	[DispId(1)]
 	int Count

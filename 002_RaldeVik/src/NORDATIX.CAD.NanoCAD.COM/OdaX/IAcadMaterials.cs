@@ -13,7 +13,7 @@ public interface IAcadMaterials : IAcadObject, IEnumerable
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(0)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	new AcadMaterial Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
+	new IAcadMaterial Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
 	[DispId(1)]
 	int Count

@@ -14,7 +14,7 @@ public interface IAcadPlotConfigurations : IAcadObject, IEnumerable
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(0)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	new AcadPlotConfiguration Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
+	new IAcadPlotConfiguration Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
 	[DispId(1)]
 	int Count

@@ -13,5 +13,5 @@ public interface IAcadSectionManager : IAcadObject, IEnumerable
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(0)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	new AcadSection Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
+	new IAcadSection Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 }

@@ -13,5 +13,5 @@ public interface IAcadTextStyles : IAcadObject, IEnumerable
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(0)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	new AcadTextStyle Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
+	new IAcadTextStyle Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 }

@@ -13,7 +13,7 @@ public interface IAcadViewports : IAcadObject, IEnumerable
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(0)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	new AcadViewport Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
+	new IAcadViewport Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
 	[DispId(1)]
 	int Count

@@ -13,7 +13,7 @@ public interface IAcadViews : IAcadObject, IEnumerable
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(0)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	new AcadView Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
+	new IAcadView Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
 	[DispId(1)]
 	int Count

@@ -13,5 +13,5 @@ public interface IOdaMLineStyles : IAcadObject, IEnumerable
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(0)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	OdaMLineStyle Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
+	IOdaMLineStyle Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 }

@@ -15,7 +15,7 @@ namespace McCOM2.SymNote
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _this = ((NodeControl)inputs[0]).Value;
-            _this._i.Lines[inputs[1]] = inputs[2];
+            _this._i.Lines[inputs[1].Value] = inputs[2].Value;
             return null;
         }
     }
@@ -61,7 +61,7 @@ namespace McCOM2.SymNote
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _this = ((NodeControl)inputs[0]).Value;
-            _this._i.Align[inputs[1]] = inputs[2];
+            _this._i.Align[inputs[1].Value] = inputs[2].Value;
             return null;
         }
     }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using OdaX;
 using System.Runtime.InteropServices.ComTypes;
 
-namespace OdaX.AcadLWpolyline
+namespace OdaX.AcadLWPolyline
 {
     [NVP_Manifest(Text = "Specifies or returns the constant width for a lightweight polyline.", ViewType = "Data")]
     [NodeInput("AcadLWpolyline", typeof(object))]
@@ -14,7 +14,7 @@ namespace OdaX.AcadLWpolyline
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _this = ((NodeControl)inputs[0]).Value;
-            return new NodeResult(_this.ConstantWidth);
+            return new NodeResult(_this._i.ConstantWidth);
         }
     }
     [NVP_Manifest(Text = "Specifies or returns the constant width for a lightweight polyline.", ViewType = "Modifier")]
@@ -25,25 +25,27 @@ namespace OdaX.AcadLWpolyline
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _i = ((NodeControl)inputs[0]).Value;
-            _i.ConstantWidth = ((NodeControl)inputs[1]).Value;
+            _i._i.ConstantWidth = ((NodeControl)inputs[1]).Value;
             return null;
         }
     }
     [NVP_Manifest(ViewType = "Data")]
     [NodeInput("AcadLWpolyline", typeof(object))]
-    
+    [NodeInput("SegmentIndex", typeof(object))]
+    [NodeInput("StartWidth", typeof(object))]
+    [NodeInput("EndWidth", typeof(object))]
     public class SetWidth : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _i = ((NodeControl)inputs[0]).Value;
-            _i.SetWidth(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value, ((NodeControl)inputs[3]).Value);
+            _i._i.SetWidth(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value, ((NodeControl)inputs[3]).Value);
             return null;
         }
     }
     [NVP_Manifest(ViewType = "Data")]
     [NodeInput("AcadLWpolyline", typeof(object))]
-    
+    [NodeInput("SegmentIndex", typeof(object))]
     public class GetWidth : INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
@@ -51,7 +53,7 @@ namespace OdaX.AcadLWpolyline
             dynamic _i = ((NodeControl)inputs[0]).Value;
             object? StartWidth;
             object? EndWidth;
-            _i.GetWidth(((NodeControl)inputs[1]).Value, out StartWidth, out EndWidth);
+            _i._i.GetWidth(((NodeControl)inputs[1]).Value, out StartWidth, out EndWidth);
             return null;
         }
     }
@@ -62,7 +64,7 @@ namespace OdaX.AcadLWpolyline
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _this = ((NodeControl)inputs[0]).Value;
-            return new NodeResult(_this.LinetypeGeneration);
+            return new NodeResult(_this._i.LinetypeGeneration);
         }
     }
     [NVP_Manifest(Text = "Returns the value of the Linetype property as a string.", ViewType = "Modifier")]
@@ -73,7 +75,7 @@ namespace OdaX.AcadLWpolyline
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _i = ((NodeControl)inputs[0]).Value;
-            _i.LinetypeGeneration = ((NodeControl)inputs[1]).Value;
+            _i._i.LinetypeGeneration = ((NodeControl)inputs[1]).Value;
             return null;
         }
     }
@@ -85,7 +87,7 @@ namespace OdaX.AcadLWpolyline
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic ss = ((NodeControl)inputs[0]).Value;
-            return new NodeResult(ss.Elevation);
+            return new NodeResult(ss._i.Elevation);
         }
     }
     [NVP_Manifest(ViewType = "Modifier")]
@@ -97,7 +99,7 @@ namespace OdaX.AcadLWpolyline
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _i = ((NodeControl)inputs[0]).Value;
-            _i.Elevation = ((NodeControl)inputs[1]).Value;
+            _i._i.Elevation = ((NodeControl)inputs[1]).Value;
             return null;
         }
     }
@@ -109,7 +111,7 @@ namespace OdaX.AcadLWpolyline
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _this = ((NodeControl)inputs[0]).Value; 
-            _this.Update();
+            _this._i.Update();
             return null;
         }
     }
@@ -121,7 +123,7 @@ namespace OdaX.AcadLWpolyline
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _this = ((NodeControl)inputs[0]).Value; 
-            return new NodeResult(_this.Bulge(((NodeControl)inputs[1]).Value));
+            return new NodeResult(_this._i.Bulge(((NodeControl)inputs[1]).Value));
         }
     }
     [NVP_Manifest(Text = "Specifies or returns a bulge between two vertices of a lightweight polyline.", ViewType = "Modifier")]
@@ -133,7 +135,7 @@ namespace OdaX.AcadLWpolyline
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _this = ((NodeControl)inputs[0]).Value;
-            _this.Bulge(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value);
+            _this._i.Bulge(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value);
             return null;
         }
     }

@@ -58,7 +58,7 @@ namespace nanoCAD.nanoCADPlotAreas
         {
             dynamic obj = (inputs[0] as NodeControl).Value;
 
-            return new NodeResult(obj._i.Add, false);
+            return new NodeResult(obj._i.Add(), false);
         }
     }
 

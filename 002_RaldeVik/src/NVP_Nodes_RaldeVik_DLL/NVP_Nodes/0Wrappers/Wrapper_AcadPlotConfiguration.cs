@@ -41,7 +41,7 @@ namespace OdaX.AcadPlotConfiguration
 		{
 			dynamic val0 = ((NodeControl)inputs[0]).Value;
 			return new NodeResult(
-				val0._i.GetCanonicalMediaNames,
+				val0._i.GetCanonicalMediaNames(),
 				false
 			);
 		}
@@ -55,7 +55,7 @@ namespace OdaX.AcadPlotConfiguration
 		{
 			dynamic val0 = ((NodeControl)inputs[0]).Value;
 			return new NodeResult(
-				val0._i.GetPlotDeviceNames,
+				val0._i.GetPlotDeviceNames(),
 				false
 			);
 		}
@@ -69,7 +69,7 @@ namespace OdaX.AcadPlotConfiguration
 		{
 			dynamic val0 = ((NodeControl)inputs[0]).Value;
 			return new NodeResult(
-				val0._i.GetPlotStyleTableNames,
+				val0._i.GetPlotStyleTableNames(),
 				false
 			);
 		}

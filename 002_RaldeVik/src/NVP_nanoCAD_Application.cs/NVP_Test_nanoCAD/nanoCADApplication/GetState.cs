@@ -17,7 +17,7 @@ namespace nanoCAD.nanoCADApplication
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             var nanoCADApplication = (dynamic)inputs[0].Value;
-            return new NodeResult((object)nanoCADApplication._i.GetState);
+            return new NodeResult((object)nanoCADApplication._i.GetState());
         }
 #endregion
     }

@@ -17,7 +17,7 @@ namespace OdaX.OdaMLineStyle
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _ = inputs[0].Value;
-            _._i.ColorAt[inputs[1]] = inputs[2];
+            _._i.ColorAt[inputs[1].Value] = inputs[2].Value;
             return null;
         }
     }
@@ -41,7 +41,7 @@ namespace OdaX.OdaMLineStyle
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _ = inputs[0].Value;
-            _._i.LineTypeAt[inputs[1]] = inputs[2];
+            _._i.LineTypeAt[inputs[1].Value] = inputs[2].Value;
             return null;
         }
     }    

@@ -6,13 +6,13 @@ using NVP_Manifest_Creator;
 
 namespace nanoCAD.nanoCADDocument
 {
-    [NVP_Manifest(Text = "Gets the title of the document window", ViewType = "Modifier"), NodeInput("nanoCADDocument", typeof(object))]
+    [NVP_Manifest(Text = "Gets the title of the document window", ViewType = "Modifier"), NodeInput("nanoCADDocument", typeof(object)), NodeInput("Index", typeof(object)), NodeInput("WindowTitle", typeof(object))]
     public class Set_WindowTitle : INode
     {
       public NodeResult? Execute (INVPData context, List<NodeResult> inputs)
       {
         dynamic nanoCADDocument = ((NodeControl)inputs[0]).Value;
-        nanoCADDocument._i.WindowTitle[inputs[1]] = inputs[2];
+        nanoCADDocument._i.WindowTitle[inputs[1].Value] = inputs[2].Value;
         return null;
       }
     }

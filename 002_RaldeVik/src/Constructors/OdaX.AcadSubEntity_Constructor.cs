@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+namespace OdaX.AcadSubEntity
+{
+    [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier")]
+    [NVP.API.Nodes.NodeInputAttribute("dynamic", typeof(System.Object))]
+    public class AcadSubEntity_Constructor : NVP.API.Nodes.INode
+    {
+        public OdaX.IAcadSubEntity _i;
+        public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
+        {
+            var dynamicdata = inputs[0].Value;
+
+            _i = dynamicdata as OdaX.IAcadSubEntity;
+
+            if (_i == null)
+            {
+                throw new Exception("Invalid casting");
+            }
+
+            return new NVP.API.Nodes.NodeResult(this, false);
+        }
+    }
+}
