@@ -33,3 +33,8 @@ model.Objects.Add(new RengaInMemory.Window { Width = 1.2 });
 var modelNode = Run("NVP_Renga_COM", "Renga.Model.Model_Constructor", model);
 foreach (var floor in (System.Collections.IEnumerable)Run("NVP_Renga_COM", "Renga.Selection.GetObjectsFromModelByClass", modelNode, Renga.enum_SelectionType.SelectionType.IFloorParams))
     Run("NVP_Renga_COM", "Renga.FloorParams.Thickness", floor);
+
+Console.WriteLine("nanoCAD chain: table -> set text -> read it back");
+var table = Run("NVP_RaldeVik_COM", "OdaX.AcadTable.AcadTable_Constructor", new NanoCADInMemory.Table(2, 3));
+Run("NVP_RaldeVik_COM", "OdaX.AcadTable.SetText", table, 1, 2, "Total");
+Run("NVP_RaldeVik_COM", "OdaX.AcadTable.GetText", table, 1, 2);
