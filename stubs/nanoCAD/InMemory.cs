@@ -95,17 +95,104 @@ namespace NanoCADInMemory
         public OdaX.IAcadBlock Item(object index) => Items[Convert.ToInt32(index)];
     }
 
-    public class Material : OdaX.IAcadMaterial { }
+    public class Material : OdaX.IAcadMaterial
+    {
+        public string Name { get; set; }
+        public string Description { get; set; }
+    }
 
     public class Materials : Collection<Material>, OdaX.IAcadMaterials
     {
         public OdaX.IAcadMaterial Item(object index) => Items[Convert.ToInt32(index)];
+
+        public OdaX.IAcadMaterial Add(string name)
+        {
+            var material = new Material { Name = name };
+            Items.Add(material);
+            return material;
+        }
     }
 
-    public class Layout : OdaX.IAcadLayout { }
+    public class TextStyle : OdaX.IAcadTextStyle
+    {
+        public double Height { get; set; }
+    }
+
+    public class Layout : OdaX.IAcadLayout
+    {
+        public int TabOrder { get; set; }
+    }
 
     public class Layouts : Collection<Layout>, OdaX.IAcadLayouts
     {
         public OdaX.IAcadLayout Item(object index) => Items[Convert.ToInt32(index)];
+    }
+
+    public class PlotConfiguration : OdaX.IAcadPlotConfiguration
+    {
+        public string ConfigName { get; set; }
+    }
+
+    public class PlotCustomParams : nanoCAD.InanoCADPlotCustomParams
+    {
+        public nanoCAD.Params Params { get; set; }
+        public PlotAreas PlotAreas { get; } = new PlotAreas();
+        public void _VtblGap1_1() { } // a gap in the COM vtable
+    }
+
+    public class PlotAreas : Collection<PlotArea2>, nanoCAD.InanoCADPlotAreas
+    {
+        public nanoCAD.InanoCADPlotArea2 Add()
+        {
+            var area = new PlotArea2();
+            Items.Add(area);
+            return area;
+        }
+    }
+
+    public class PlotArea2 : nanoCAD.InanoCADPlotArea2
+    {
+        public double[] Position { get; set; }
+    }
+
+    public class PreferencesSystem : nanoCAD.InanoCADPreferencesSystem
+    {
+        public bool SingleDocumentMode { get; set; }
+    }
+
+    public class PreferencesOpenSave : nanoCAD.InanoCADPreferencesOpenSave
+    {
+        public bool SavePreviewThumbnail { get; set; }
+    }
+
+    public class Leader : McCOM2.ILeader
+    {
+        public McCOM2.ArrowType Arrow { get; set; }
+    }
+
+    // An SPDS symbol: it holds its properties as its own members, not in a McCOM2 property collection.
+    public class SpdsObject : McCOM2.IObject
+    {
+        public McCOM2.PropertiesCollection Properties => throw new NotSupportedException("The stand-in holds the properties as members");
+    }
+
+    public class SymMark : SpdsObject, McCOM2.ISymMark
+    {
+        public string Text { get; set; }
+    }
+
+    public class SymTableCell : McCOM2.ISymTableCell
+    {
+        public string Text { get; set; }
+    }
+
+    public class SymTableRow : Collection<SymTableCell>, McCOM2.ISymTableRow
+    {
+        public McCOM2.ISymTableCell Cell(object index) => Items[Convert.ToInt32(index)];
+    }
+
+    public class SymSpdsBoundForm : SpdsObject, McCOM2.ISymSpdsBoundForm
+    {
+        public McCOM2.SymBoundFormType Type { get; set; }
     }
 }

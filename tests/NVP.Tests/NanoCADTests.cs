@@ -115,3 +115,77 @@ public class NanoCADTests
         Assert.Equal(((System.Collections.IEnumerable)filled.Items).Cast<object>(), wrapped);
     }
 }
+
+public class NanoCADLayoutStylePreferenceSymbolTests
+{
+    [Fact]
+    public void LayoutsPlotAreasAndPlotConfigurationKeepWhatIsSet()
+    {
+        var layouts = new N.Layouts();
+        layouts.Items.AddRange(new[] { new N.Layout(), new N.Layout() });
+        List<OdaX.AcadLayout.AcadLayout_Constructor> listed = Run<OdaX.AcadLayouts.GetAll_Layouts>(Run<OdaX.AcadLayouts.AcadLayouts_Constructor>(layouts));
+        Run<OdaX.AcadLayout.Set_TabOrder>(listed[1], 2);
+        Assert.Equal(2, Run<OdaX.AcadLayout.TabOrder>(listed[1]));
+        Assert.Equal(2, layouts.Items[1].TabOrder);
+
+        var parameters = Run<nanoCAD.nanoCADPlotCustomParams.nanoCADPlotCustomParams_Constructor>(new N.PlotCustomParams());
+        var areas = Run<nanoCAD.nanoCADPlotAreas.nanoCADPlotAreas_Constructor>(Run<nanoCAD.nanoCADPlotCustomParams.PlotAreas>(parameters));
+        var area = Run<nanoCAD.nanoCADPlotArea2.nanoCADPlotArea2_Constructor>(Run<nanoCAD.nanoCADPlotAreas.Add>(areas));
+        Run<nanoCAD.nanoCADPlotArea2.Set_Position>(area, new[] { 10.0, 20.0, 0.0 });
+        Assert.Equal(new[] { 10.0, 20.0, 0.0 }, Run<nanoCAD.nanoCADPlotArea2.Position>(area));
+        Assert.Equal(1, parameters._i.PlotAreas.Count);
+
+        var configuration = Run<OdaX.AcadPlotConfiguration.AcadPlotConfiguration_Constructor>(new N.PlotConfiguration());
+        Run<OdaX.AcadPlotConfiguration.Set_ConfigName>(configuration, "A3.pc3");
+        Assert.Equal("A3.pc3", Run<OdaX.AcadPlotConfiguration.ConfigName>(configuration));
+    }
+
+    [Fact]
+    public void MaterialsAreAddedDescribedAndListedAndATextStyleTakesAHeight()
+    {
+        var materials = new N.Materials();
+        var collection = Run<OdaX.AcadMaterials.AcadMaterials_Constructor>(materials);
+        var material = Run<OdaX.AcadMaterial.AcadMaterial_Constructor>(Run<OdaX.AcadMaterials.Add>(collection, "Steel"));
+        Run<OdaX.AcadMaterial.Set_Description>(material, "S235");
+        Assert.Equal("S235", Run<OdaX.AcadMaterial.Description>(material));
+        Assert.Same(material._i, ((dynamic)Assert.Single(Run<OdaX.AcadMaterials.GetAll_Materials>(collection)))._i);
+
+        var style = new N.TextStyle();
+        Run<OdaX.AcadTextStyle.Set_Height>(Run<OdaX.AcadTextStyle.AcadTextStyle_Constructor>(style), 2.5);
+        Assert.Equal(2.5, style.Height);
+    }
+
+    [Fact]
+    public void PreferencesKeepWhatIsSet()
+    {
+        var system = Run<nanoCAD.nanoCADPreferencesSystem.nanoCADPreferencesSystem_Constructor>(new N.PreferencesSystem());
+        Run<nanoCAD.nanoCADPreferencesSystem.Set_SingleDocumentMode>(system, true);
+        Assert.True(Run<nanoCAD.nanoCADPreferencesSystem.SingleDocumentMode>(system));
+
+        var openSave = Run<nanoCAD.nanoCADPreferencesOpenSave.nanoCADPreferencesOpenSave_Constructor>(new N.PreferencesOpenSave());
+        Run<nanoCAD.nanoCADPreferencesOpenSave.Set_SavePreviewThumbnail>(openSave, true);
+        Assert.True(Run<nanoCAD.nanoCADPreferencesOpenSave.SavePreviewThumbnail>(openSave));
+    }
+
+    [Fact]
+    public void SymbolsTakeEnumNodeValuesTextAndGiveTheirCells()
+    {
+        var leader = Run<McCOM2.Leader.Leader_Constructor>(new N.Leader());
+        Run<McCOM2.Leader.Set_Arrow>(leader, Run<McCOM2.enum_ArrowType.enum_mcArrowFilled>());
+        Assert.Equal(McCOM2.ArrowType.mcArrowFilled, Run<McCOM2.Leader.Arrow>(leader));
+
+        var mark = Run<McCOM2.SymMark.SymMark_Constructor>(new N.SymMark());
+        Run<McCOM2.SymMark.Set_Text>(mark, "A-A");
+        Assert.Equal("A-A", Run<McCOM2.SymMark.Text>(mark));
+
+        var row = new N.SymTableRow();
+        row.Items.AddRange(new[] { new N.SymTableCell { Text = "1" }, new N.SymTableCell { Text = "Bolt" } });
+        var rowNode = Run<McCOM2.SymTableRow.SymTableRow_Constructor>(row);
+        Assert.Equal(2, Run<McCOM2.SymTableRow.Count>(rowNode));
+        Assert.Equal("Bolt", Run<McCOM2.SymTableRow.Cell>(rowNode, 1).Text);
+
+        var bound = Run<McCOM2.SymSpdsBoundForm.SymSpdsBoundForm_Constructor>(new N.SymSpdsBoundForm());
+        Run<McCOM2.SymSpdsBoundForm.Set_Type>(bound, Run<McCOM2.enum_SymBoundFormType.enum_mcBoundWaterIsolation>());
+        Assert.Equal(McCOM2.SymBoundFormType.mcBoundWaterIsolation, Run<McCOM2.SymSpdsBoundForm.Type>(bound));
+    }
+}
