@@ -9,7 +9,7 @@ public class GetGammaStd: NVP.API.Nodes.INode{
     public NodeResult Execute(INVPData context, List<NodeResult> inputs)
     {
         dynamic a = inputs[0].Value;
-        return new NodeResult( (object)a._i.GetGammaStd, false );
+        return new NodeResult( (object)a._i.GetGammaStd(), false );
     }
 }
 

@@ -78,7 +78,7 @@ public class part_standatd : INode
   {
     dynamic ObjMPlate = inputs[0].Value;
 
-    object part_standatd = ObjMPlate._i.part_standatd;
+    object part_standatd = ObjMPlate._i.Part_Standard;
 
     return new NodeResult(part_standatd, false);
 
@@ -104,7 +104,7 @@ public class Set_part_standatd : INode
   public NodeResult Execute(INVPData context, List<NodeResult> inputs)
   {
     dynamic ObjMPlate = inputs[0].Value;
-    ObjMPlate._i.part_standatd = inputs[1].Value;
+    ObjMPlate._i.Part_Standard = inputs[1].Value;
     
     return null;
   }

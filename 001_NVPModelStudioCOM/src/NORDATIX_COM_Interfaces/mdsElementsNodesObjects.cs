@@ -42,7 +42,7 @@ namespace mdsUnitsLib
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        Element Item([MarshalAs(UnmanagedType.Struct)] object Index);
+        IElement Item([MarshalAs(UnmanagedType.Struct)] object Index);
 
     }
 
@@ -62,7 +62,7 @@ namespace mdsUnitsLib
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        parameter Item([MarshalAs(UnmanagedType.Struct)] object Index);
+        IParameter Item([MarshalAs(UnmanagedType.Struct)] object Index);
 
     }
 

@@ -14,7 +14,7 @@ namespace mstRouteCOMLib
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        mstRouteShelf Item(int Index);
+        ImstRouteShelf Item(int Index);
 
     }
 }

@@ -114,11 +114,12 @@ namespace mdsUnitsLib
 	{
 		[NVP_Manifest(Text = "method Item", ViewType = "Data")]
 		[NodeInput("MDSObjects", typeof(object))]
+		[NodeInput("Index", typeof(object))]
 		public class Item : INode
 		{
 			public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 			{
-				return new NodeResult(((dynamic)inputs[0].Value)._i.Item);
+				return new NodeResult(((dynamic)inputs[0].Value)._i.Item(inputs[1].Value));
 			}
 		}
 	}
@@ -176,11 +177,12 @@ namespace mdsUnitsLib
 	{
 		[NVP_Manifest(Text = "method Item", ViewType = "Data")]
 		[NodeInput("MDSNodes", typeof(object))]
+		[NodeInput("Index", typeof(object))]
 		public class Item : INode
 		{
 			public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 			{
-				return new NodeResult(((dynamic)inputs[0].Value)._i.Item);
+				return new NodeResult(((dynamic)inputs[0].Value)._i.Item(inputs[1].Value));
 			}
 		}
 	}

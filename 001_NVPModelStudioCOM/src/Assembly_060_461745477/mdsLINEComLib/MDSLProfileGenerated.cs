@@ -23,7 +23,7 @@ namespace mdsLINEComLib.MDSLProfile
 		public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
 		{
 			dynamic _MDSLProfile = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
-			return new NVP.API.Nodes.NodeResult((object)_MDSLProfile._i.climateData);
+			return new NVP.API.Nodes.NodeResult((object)_MDSLProfile._i.climateData());
 		}
 	}
 
@@ -62,12 +62,13 @@ namespace mdsLINEComLib.MDSLObjects
 
 	[NVP_Manifest_Creator.NVP_Manifest(Text = "property Item", ViewType = "Data")]
 	[NVP.API.Nodes.NodeInput("MDSLObjects", typeof(System.Object))] 
+	[NVP.API.Nodes.NodeInput("Index", typeof(System.Object))]
 	public class Item : NVP.API.Nodes.INode
 	{
 		public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
 		{
 			dynamic _MDSLObjects = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
-			return new NVP.API.Nodes.NodeResult((object)_MDSLObjects._i.Item);
+			return new NVP.API.Nodes.NodeResult((object)_MDSLObjects._i.Item(inputs[1].Value));
 		}
 	}
 

@@ -46,7 +46,7 @@ namespace mdsLINEComLib.MDSLTowerData
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
         {
             dynamic d = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
-            return new NVP.API.Nodes.NodeResult(d._i.climateData);
+            return new NVP.API.Nodes.NodeResult(d._i.climateData());
         }
     }
 }

@@ -8,6 +8,7 @@ namespace mdsUnitsLib.Parameters
 {
     [NVP_Manifest(Text = "method Item", ViewType = "Data")]
     [NodeInput("Parameters", typeof(Object))]
+    [NodeInput("Index", typeof(Object))]
     public class Item : INode
     {
 
@@ -15,7 +16,7 @@ namespace mdsUnitsLib.Parameters
                                   List<NodeResult> inputs)
         {
             dynamic parameters = inputs[0].Value;
-            object nextValue = parameters._i.Item;
+            object nextValue = parameters._i.Item(inputs[1].Value);
             return new NodeResult(nextValue);
         }
     }

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 namespace allaFen.WrWeld
 {
 	[ComVisible(true)]
-	[ObjectClassAttribute(21600, 1, "IWrWeld", "IDispatch")]
 	[Guid("4AD6ADCF-3A20-11CE-B141-00AA0061248D")]
 	public interface IWrWeld
 	{

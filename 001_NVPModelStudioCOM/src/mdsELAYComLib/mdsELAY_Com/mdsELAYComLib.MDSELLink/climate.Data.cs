@@ -18,7 +18,7 @@ namespace mdsELAYComLib.MDSELLink
         public NodeResult Execute(INVPData context, System.Collections.Generic.List<NodeResult> inputs)
         {
             dynamic stage_1 = ((NodeControl)inputs[0]).Value;
-            return new NodeResult(stage_1._i.climateData);
+            return new NodeResult(stage_1._i.climateData());
         }
     }
 }

@@ -4,12 +4,12 @@ namespace mdsLINEComLib.MDSLIntermSketch
     [NVP.API.Nodes.NodeInput("dynamic", typeof(object))]
     public class MDSLIntermSketch_Constructor : NVP.API.Nodes.INode
     {
-        public mdsLINEComLib.MDSLIntermSketch.IMDSLIntermSketch _i;
+        public mdsLINEComLib.IMDSLIntermSketch _i;
         
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
         {
    	        var arg1 = ((NVP.API.Nodes.NodeControl) inputs[0]).Value;
-	        _i = arg1 as mdsLINEComLib.MDSLIntermSketch.IMDSLIntermSketch;
+	        _i = arg1 as mdsLINEComLib.IMDSLIntermSketch;
 	        if(_i == null)
 	        {
 		        throw new System.Exception("Invalid casting");

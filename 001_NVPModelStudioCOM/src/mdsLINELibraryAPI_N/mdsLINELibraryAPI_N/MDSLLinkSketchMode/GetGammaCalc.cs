@@ -7,7 +7,7 @@ namespace mdsLINEComLib.MDSLLinkSketchMode
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
         {
             dynamic arg1 = ((NVP.API.Nodes.NodeControl) inputs[0]).Value;
-            return new NVP.API.Nodes.NodeResult(arg1._i.GetGammaCalc,false);
+            return new NVP.API.Nodes.NodeResult(arg1._i.GetGammaCalc(),false);
         }
     }
 }

@@ -10,13 +10,14 @@ namespace mdsLibManagerLib.CADLibObjects
         Text = "method Item",
         ViewType = "Data")]
     [NodeInput("CADLibObjects", typeof(object))]
+    [NodeInput("Index", typeof(object))]
     public class Item : NVP.API.Nodes.INode
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic node_CADLibObjects = ((NodeControl)inputs[0]).Value;
 
-            return new NodeResult(node_CADLibObjects._i.Item,false);
+            return new NodeResult(node_CADLibObjects._i.Item(inputs[1].Value),false);
         }
     }
 }

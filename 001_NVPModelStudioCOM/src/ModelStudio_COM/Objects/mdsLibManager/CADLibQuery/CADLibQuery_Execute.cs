@@ -16,7 +16,7 @@ namespace mdsLibManagerLib.CADLibQuery
         {
             dynamic node_CADLibQuery = ((NodeControl)inputs[0]).Value;
 
-            return new NodeResult(node_CADLibQuery._i.Execute,false);
+            return new NodeResult(node_CADLibQuery._i.Execute(),false);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace mdsLibManagerLib.CADLibrary
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _i = ((NodeControl)inputs[0]).Value;
-            object result = _i._i.GetLibQuery;
+            object result = _i._i.GetLibQuery();
             return new NodeResult(result);
         }
     }

@@ -19,7 +19,7 @@ public class GetWireLengthAt : INode
         
 #pragma warning disable CS1065
 #pragma warning disable 0121
-        return new NodeResult(dyn_arg1._i.GetWireLengthAt, false);
+        return new NodeResult(dyn_arg1._i.GetWireLengthAt(), false);
 #pragma warning restore 0121
 #pragma warning restore CS1065        
     }

@@ -4,12 +4,12 @@ namespace mdsLINEComLib.MDSLLinkData
     [NVP.API.Nodes.NodeInput("dynamic", typeof(object))]
     public class MDSLLinkData_ConstructorCast : NVP.API.Nodes.INode
     {
-        public mdsLINEComLib.MDSLLinkData.IMDSLLinkData _i;
+        public mdsLINEComLib.IMDSLLinkData _i;
 
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, List<NVP.API.Nodes.NodeResult> inputs)
         {
    	        dynamic arg1 = ((NVP.API.Nodes.NodeControl) inputs[0]).Value;
-	        _i = arg1._i as mdsLINEComLib.MDSLLinkData.IMDSLLinkData;
+	        _i = arg1._i as mdsLINEComLib.IMDSLLinkData;
 	        if(_i == null)
 	        {
 		        throw new System.Exception("Invalid casting");

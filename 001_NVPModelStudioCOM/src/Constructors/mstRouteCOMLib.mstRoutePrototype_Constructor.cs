@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using NVP.API.Nodes;
+
+namespace mstRouteCOMLib.mstRoutePrototype
+{
+    [NVP_Manifest_Creator.NVP_Manifest(ViewType = "Modifier")]
+    [NodeInput("dynamic", typeof(object))]
+    public class mstRoutePrototype_Constructor : INode
+    {
+        public ImstRoutePrototype _i;
+
+        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
+        {
+            dynamic node = ((NodeControl)inputs[0]).Value;
+            _i = node as ImstRoutePrototype;
+            if (_i == null)
+            {
+                throw new Exception("Invalid casting");
+            }
+            return new NodeResult(this);
+        }
+    }
+}
