@@ -38,3 +38,11 @@ Console.WriteLine("nanoCAD chain: table -> set text -> read it back");
 var table = Run("NVP_RaldeVik_COM", "OdaX.AcadTable.AcadTable_Constructor", new NanoCADInMemory.Table(2, 3));
 Run("NVP_RaldeVik_COM", "OdaX.AcadTable.SetText", table, 1, 2, "Total");
 Run("NVP_RaldeVik_COM", "OdaX.AcadTable.GetText", table, 1, 2);
+
+Console.WriteLine("Model Studio chain: piping -> insulation thickness and part name");
+var inLine = Run("NVP_ModelStudio_COM", "allaFen.WrInLine.WrInLine_Constructor", new ModelStudioInMemory.WrInLine());
+Run("NVP_ModelStudio_COM", "allaFen.WrInLine.Set_Part_Insulation_Thickness", inLine, 40.0);
+Run("NVP_ModelStudio_COM", "allaFen.WrInLine.Part_Insulation_Thickness", inLine);
+var terminator = Run("NVP_ModelStudio_COM", "allaFen.WrNodeTerminator.WrNodeTerminator_Constructor", new ModelStudioInMemory.WrNodeTerminator());
+Run("NVP_ModelStudio_COM", "allaFen.WrNodeTerminator.Set_Part_Name", terminator, "Cap DN100");
+Run("NVP_ModelStudio_COM", "allaFen.WrNodeTerminator.Part_Name", terminator);

@@ -150,9 +150,9 @@ public class NanoCADLayoutStylePreferenceSymbolTests
         Assert.Equal("S235", Run<OdaX.AcadMaterial.Description>(material));
         Assert.Same(material._i, ((dynamic)Assert.Single(Run<OdaX.AcadMaterials.GetAll_Materials>(collection)))._i);
 
-        var style = new N.TextStyle();
-        Run<OdaX.AcadTextStyle.Set_Height>(Run<OdaX.AcadTextStyle.AcadTextStyle_Constructor>(style), 2.5);
-        Assert.Equal(2.5, style.Height);
+        var style = Run<OdaX.AcadTextStyle.AcadTextStyle_Constructor>(new N.TextStyle());
+        Run<OdaX.AcadTextStyle.Set_Height>(style, 2.5);
+        Assert.Equal(2.5, Run<OdaX.AcadTextStyle.Height>(style));
     }
 
     [Fact]
