@@ -63,7 +63,7 @@ public class RengaTests
     [Fact]
     public void SelectionByClassSkipsObjectsWithoutTheInterface()
     {
-        var (model, floors, window) = ModelWithTwoFloorsAndAWindow();
+        var (model, _, window) = ModelWithTwoFloorsAndAWindow();
         model.Objects.Add(new M.Wall());
         model.Objects.Add(new FailingObject());
         var modelWrapper = Run<Renga.Model.Model_Constructor>(model);
