@@ -74,8 +74,10 @@ namespace OdaX.AcadTable
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic table = ((NodeControl)inputs[0]).Value;
-            table._i.GetDataType2(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value, ((NodeControl)inputs[3]).Value, (OdaX.AcValueDataType)((NodeControl)inputs[4]).Value, (OdaX.AcValueUnitType)((NodeControl)inputs[5]).Value);
-            return null!;
+            OdaX.AcValueDataType dataType = (OdaX.AcValueDataType)((NodeControl)inputs[4]).Value;
+            OdaX.AcValueUnitType unitType = (OdaX.AcValueUnitType)((NodeControl)inputs[5]).Value;
+            table._i.GetDataType2(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value, ((NodeControl)inputs[3]).Value, out dataType, out unitType);
+            return new NodeResult((object)new object[] { dataType, unitType }, false);
         }
     }
     [NVP_Manifest(Text = "Sets the row data type and unit type for the specified row type  and nContent.", ViewType = "Modifier")]
