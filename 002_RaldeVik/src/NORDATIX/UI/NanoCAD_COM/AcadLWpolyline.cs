@@ -54,7 +54,7 @@ namespace OdaX.AcadLWPolyline
             object? StartWidth;
             object? EndWidth;
             _i._i.GetWidth(((NodeControl)inputs[1]).Value, out StartWidth, out EndWidth);
-            return null;
+            return new NodeResult(new object?[] { StartWidth, EndWidth });
         }
     }
     [NVP_Manifest(Text = "Returns the value of the Linetype property as a string.", ViewType = "Data")]
