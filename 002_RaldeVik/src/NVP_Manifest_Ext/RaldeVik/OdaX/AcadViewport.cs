@@ -43,8 +43,9 @@ namespace OdaX.AcadViewport
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic vp = inputs[0].Value;
-            vp._i.GetGridSpacing(inputs[1].Value, inputs[2].Value);
-            return null;
+            double xSpacing = 0, ySpacing = 0;
+            vp._i.GetGridSpacing(out xSpacing, out ySpacing);
+            return new NodeResult(new double[] { xSpacing, ySpacing }, false);
         }
     }
     [Description(Text = "Sets the grid spacing for the viewport",
@@ -71,8 +72,9 @@ namespace OdaX.AcadViewport
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic vp = inputs[0].Value;   
-            vp._i.GetSnapSpacing(inputs[1].Value, inputs[2].Value);
-            return null;
+            double xSpacing = 0, ySpacing = 0;
+            vp._i.GetSnapSpacing(out xSpacing, out ySpacing);
+            return new NodeResult(new double[] { xSpacing, ySpacing }, false);
         }
     }
     [Description(Text = "Sets the snap spacing for the viewport",
