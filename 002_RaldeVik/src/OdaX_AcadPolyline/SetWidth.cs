@@ -11,13 +11,14 @@ namespace OdaX.AcadPolyline
     [NodeInput("AcadPolyline", typeof(object))]
     [NodeInput("Index", typeof(int))]
     [NodeInput("StartWidth", typeof(double))]
+    [NodeInput("EndWidth", typeof(double))]
 
     public class SetWidth: INode
     {
 	public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 	{
 		dynamic _AcadPolyline = inputs[0].Value;
-		_AcadPolyline._i.SetWidth(inputs[1].Value,inputs[2].Value);
+		_AcadPolyline._i.SetWidth(inputs[1].Value,inputs[2].Value,inputs[3].Value);
 
 		return null;
 	}
