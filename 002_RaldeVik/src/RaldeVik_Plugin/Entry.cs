@@ -18,9 +18,9 @@ namespace nanoCAD.nanoCADUtility
             var node2 = inputs[2]; object p2 = node2.Value;
             var node3 = inputs[3]; object p3 = node3.Value;
 
-            p0._i.GetEntity(p1, p2, p3);
+            p0._i.GetEntity(out p1, out p2, p3);
 
-            return null;
+            return new NodeResult(new List<object> { p1, p2 }, false);
         }
     }
 
@@ -58,9 +58,9 @@ namespace nanoCAD.nanoCADUtility
             var node4 = inputs[4]; object p4 = node4.Value;
             var node5 = inputs[5]; object p5 = node5.Value;
 
-            p0._i.GetSubEntity(p1, p2, p3, p4, p5);
+            p0._i.GetSubEntity(out p1, out p2, out p3, out p4, p5);
 
-            return null;
+            return new NodeResult(new List<object> { p1, p2, p3, p4 }, false);
         }
     }
 
