@@ -52,8 +52,10 @@ namespace OdaX.AcadTableStyle
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _i = ((NodeControl)inputs[0]).Value;
-            _i._i.GetDataType2(((NodeControl)inputs[1]).Value, (AcValueDataType)((NodeControl)inputs[2]).Value, (AcValueUnitType)((NodeControl)inputs[3]).Value);
-            return null;
+            AcValueDataType dataType;
+            AcValueUnitType unitType;
+            _i._i.GetDataType2(((NodeControl)inputs[1]).Value, out dataType, out unitType);
+            return new NodeResult((Object)new Object[] { dataType, unitType }, false);
         }
     }
     [NVP_Manifest(Text = "Sets the data type and unit type for the specifed cellStyle.", ViewType = "Modifier")]
@@ -79,8 +81,9 @@ namespace OdaX.AcadTableStyle
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _i = ((NodeControl)inputs[0]).Value;
-            _i._i.GetFormat2(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value);
-            return null;
+            string format;
+            _i._i.GetFormat2(((NodeControl)inputs[1]).Value, out format);
+            return new NodeResult((Object)format, false);
         }
     }
     [NVP_Manifest(Text = "Sets the format for the specifed cellStyle.", ViewType = "Modifier")]
