@@ -12,8 +12,9 @@ namespace OdaX.AcadTable
         {
             dynamic _AcadTable_ = inputs[0].Value;
 
-            _AcadTable_._i.GetCustomData(inputs[1].Value, inputs[2].Value, inputs[3].Value, inputs[4].Value);
-            return null;
+            object pData;
+            _AcadTable_._i.GetCustomData(inputs[1].Value, inputs[2].Value, inputs[3].Value, out pData);
+            return new NVP.API.Nodes.NodeResult(pData);
         }
     }
 }
