@@ -10,9 +10,7 @@ namespace Renga.ProfileDescriptionManager
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic value = ((NodeControl) inputs[0]).Value;
-            value._i.GetIds();
-
-            return null;
+            return new NodeResult(value._i.GetIds());
         }
     }
 }
