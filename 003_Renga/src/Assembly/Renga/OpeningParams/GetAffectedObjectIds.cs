@@ -11,8 +11,8 @@ public class GetAffectedObjectIds : INode
     {
         dynamic openingParams = ((NodeControl)inputs[0]).Value;
 
-        openingParams._i.GetAffectedObjectIds();
+        var affectedObjectIds = openingParams._i.GetAffectedObjectIds();
 
-        return null;
+        return new NodeResult(affectedObjectIds);
     }
 }
