@@ -15,9 +15,9 @@ namespace Renga.FloorParams
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic input0 = ((NodeControl)inputs[0]).Value;
-            input0._i.GetDependentObjectIds();
+            var output = input0._i.GetDependentObjectIds();
 
-            return null;
+            return new NodeResult(output);
         }
     }
 }
