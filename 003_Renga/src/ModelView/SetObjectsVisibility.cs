@@ -7,12 +7,16 @@ namespace Renga.ModelView
 	// META Renga.ModelView.SetObjectsVisibility
 	[NVP_Manifest(ViewType = "Modifier")]
 	[NodeInput("ModelView", typeof(object))]
+	[NodeInput("objectIds", typeof(object))]
+	[NodeInput("visible", typeof(object))]
 	public class SetObjectsVisibility : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
 			dynamic path = ((NodeControl) inputs[0]).Value;
-			path._i.SetObjectsVisibility();
+			dynamic objectIds = ((NodeControl) inputs[1]).Value;
+			dynamic visible = ((NodeControl) inputs[2]).Value;
+			path._i.SetObjectsVisibility(objectIds, visible);
 			return null;
 		}
 	}
