@@ -7,12 +7,16 @@ namespace Renga.ModelView
 	// META Renga.ModelView.SetObjectsVisualStyle
 	[NVP_Manifest(ViewType = "Modifier")]
 	[NodeInput("ModelView", typeof(object))]
+	[NodeInput("ObjectIds", typeof(object))]
+	[NodeInput("VisualStyle", typeof(object))]
 	public class SetObjectsVisualStyle : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
 			dynamic path = ((NodeControl) inputs[0]).Value;
-			path._i.SetObjectsVisualStyle();
+			dynamic objectIds = ((NodeControl) inputs[1]).Value;
+			dynamic style = ((NodeControl) inputs[2]).Value;
+			path._i.SetObjectsVisualStyle(objectIds, style);
 			return null;
 		}
 	}
