@@ -7,12 +7,16 @@ namespace Renga.ModelView
 	// META Renga.ModelView.ShowObjects
 	[NVP_Manifest(ViewType = "Modifier")]
 	[NodeInput("ModelView", typeof(object))]
+	[NodeInput("ObjectIds", typeof(object))]
+	[NodeInput("Show", typeof(bool))]
 	public class ShowObjects : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
 			dynamic path = ((NodeControl) inputs[0]).Value;
-			path._i.ShowObjects();
+			dynamic ids = ((NodeControl) inputs[1]).Value;
+			dynamic show = ((NodeControl) inputs[2]).Value;
+			path._i.ShowObjects(ids, show);
 			return null;
 		}
 	}
