@@ -10,12 +10,13 @@ namespace Renga.PropertyDescription
 {
 	[NVP_Manifest(ViewType = "Modifier")]
 	[NodeInput("PropertyDescription", typeof(object))]
+	[NodeInput("items", typeof(object))]
 	public class SetEnumerationItems : INode
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
 			dynamic _i = inputs[0].Value;
-			_i._i.SetEnumerationItems();
+			_i._i.SetEnumerationItems(inputs[1].Value);
 			return null;
 		}
 	}
@@ -26,8 +27,8 @@ namespace Renga.PropertyDescription
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
 			dynamic _i = inputs[0].Value;
-			_i._i.GetEnumerationItems();
-			return null;
+			var res = _i._i.GetEnumerationItems();
+			return new NodeResult(res, false);
 		}
 	}
 }
