@@ -11,8 +11,7 @@ namespace Renga.BeamStyleManager
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic _BeamStyleManager = inputs[0].Value;
-            _BeamStyleManager._i.GetIds();
-            return null;
+            return new NodeResult(_BeamStyleManager._i.GetIds());
         }
     }
 }
