@@ -12,8 +12,7 @@ namespace Renga.ColumnStyleManager
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic iface = inputs[0].Value;
-            iface._i.GetIds();
-            return null;
+            return new NodeResult(iface._i.GetIds());
         }
     }
 }
