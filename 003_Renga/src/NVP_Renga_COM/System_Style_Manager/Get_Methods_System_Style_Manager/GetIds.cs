@@ -11,9 +11,7 @@ namespace Renga.SystemStyleManager
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
 			dynamic _i = inputs[0].Value;
-			_i._i.GetIds();
-
-			return null;
+			return new NodeResult(_i._i.GetIds());
 		}
     }
 }
