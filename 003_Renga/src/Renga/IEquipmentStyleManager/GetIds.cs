@@ -13,8 +13,8 @@ namespace Renga.EquipmentStyleManager
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic input_EquipmentStyleManager = ((NodeControl)inputs[0]).Value;
-            input_EquipmentStyleManager._i.GetIds();
-            return null;
+            var _result = input_EquipmentStyleManager._i.GetIds();
+            return new NodeResult(_result);
         }
     }
 }
