@@ -48,8 +48,7 @@ namespace Renga.PlumbingFixtureStyleManager
             #region Node input values
             dynamic PlumbingFixtureStyleManager = ((NodeControl)inputs[0]).Value;
             #endregion
-            PlumbingFixtureStyleManager._i.GetIds();
-            return null;
+            return new NodeResult(PlumbingFixtureStyleManager._i.GetIds(), false);
 
         }
     }
