@@ -72,8 +72,9 @@ namespace Renga.GridMaterial
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic value = inputs[0].Value;
-            value._i.GetColorComponents(inputs[1].Value, inputs[2].Value, inputs[3].Value, inputs[4].Value);
-            return null;
+            short r, g, b, a;
+            value._i.GetColorComponents(out r, out g, out b, out a);
+            return new NodeResult(new short[] { r, g, b, a }, false);
         }
     }
 }
