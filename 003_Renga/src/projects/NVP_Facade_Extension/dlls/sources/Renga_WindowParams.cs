@@ -78,8 +78,8 @@ namespace Renga.WindowParams
     public class GetAffectedObjectIds : NVP.API.Nodes.INode {
     public NodeResult Execute(INVPData context, List<NodeResult> inputs) {
         var p_dyn = ((NodeControl) inputs[0]).Value;
-         p_dyn._i.GetAffectedObjectIds();
-         return null;
+         var r_res = p_dyn._i.GetAffectedObjectIds();
+         return new NodeResult(r_res, false);
     }
 }
 [NVP_Manifest(ViewType = "Data")]
