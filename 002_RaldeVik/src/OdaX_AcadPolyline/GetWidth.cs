@@ -17,9 +17,10 @@ namespace OdaX.AcadPolyline
 	public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 	{
 		dynamic _AcadPolyline = inputs[0].Value;
-		_AcadPolyline._i.GetWidth(inputs[1].Value,inputs[2].Value);
+		object StartWidth, EndWidth;
+		_AcadPolyline._i.GetWidth(inputs[1].Value,out StartWidth,out EndWidth);
 
-		return null;
+		return new NodeResult(new object[] { StartWidth, EndWidth });
 	}
 	
     }
