@@ -15,9 +15,10 @@ namespace OdaX.AcadPViewport
         {
             dynamic com_obj = inputs[0].Value;
 
-            com_obj._i.GetSnapSpacing(inputs[1].Value, inputs[2].Value);
+            double xSpacing = 0, ySpacing = 0;
+            com_obj._i.GetSnapSpacing(out xSpacing, out ySpacing);
 
-            return null;
+            return new NodeResult(new double[] { xSpacing, ySpacing }, false);
         }
     }
 }
