@@ -147,6 +147,7 @@ namespace RengaInMemory
         // The nodes hand the id on as an object; COM coerces it to the int it expects.
         public bool Contains(object id) => Styles.Any(s => s.Id == Convert.ToInt32(id));
         public IBeamStyle GetBeamStyle(object id) => Styles.SingleOrDefault(s => s.Id == Convert.ToInt32(id));
+        public int[] GetIds() => Styles.Select(s => s.Id).ToArray();
     }
 
     public class Material : IMaterial
@@ -173,7 +174,15 @@ namespace RengaInMemory
 
     public class ModelView : IModelView
     {
+        readonly HashSet<int> hidden = new HashSet<int>();
         public VisualStyle VisualStyle { get; set; }
+        public bool IsObjectVisible(object objectId) => !hidden.Contains(Convert.ToInt32(objectId));
+
+        public void SetObjectsVisibility(int[] objectIds, bool visible)
+        {
+            if (visible) hidden.ExceptWith(objectIds);
+            else hidden.UnionWith(objectIds);
+        }
     }
 
     // An application-events sink: records the projects it was told were opened.

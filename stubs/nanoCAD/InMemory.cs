@@ -38,8 +38,11 @@ namespace NanoCADInMemory
     public class LWPolyline : OdaX.IAcadLWPolyline, OdaX.AcadEntity
     {
         readonly List<double> coordinates = new List<double>();
+        readonly Dictionary<int, (double, double)> widths = new Dictionary<int, (double, double)>();
         public double[] Coordinates => coordinates.ToArray();
         public void AddVertex(int index, double[] point) => coordinates.InsertRange(2 * index, point.Take(2));
+        public void SetWidth(int index, double startWidth, double endWidth) => widths[index] = (startWidth, endWidth);
+        public void GetWidth(int index, out object startWidth, out object endWidth) => (startWidth, endWidth) = widths[index];
     }
 
     public class AcCmColor : OdaX.IAcadAcCmColor

@@ -41,6 +41,8 @@ public class NanoCADTests
         Run<OdaX.AcadLWPolyline.AddVertex>(polyline, 0, new[] { 3.0, 4.0 });
         Run<OdaX.AcadLWPolyline.AddVertex>(polyline, 0, new[] { 1.0, 2.0 });
         Assert.Equal(new[] { 1.0, 2.0, 3.0, 4.0 }, Run<OdaX.AcadLWPolyline.Coordinates>(polyline));
+        Run<OdaX.AcadLWPolyline.SetWidth>(polyline, 0, 0.5, 1.0);
+        Assert.Equal(new object[] { 0.5, 1.0 }, (object[])Run<OdaX.AcadLWPolyline.GetWidth>(polyline, 0));
 
         var color = Run<OdaX.AcadAcCmColor.AcadAcCmColor_Constructor>(new N.AcCmColor());
         Run<OdaX.AcadAcCmColor.SetRGB>(color, 200, 100, 50);

@@ -151,6 +151,7 @@ public class RengaStyleGeometryViewEventTests
         var manager = Run<Renga.BeamStyleManager.BeamStyleManager_Constructor>(styles);
         Assert.True(Run<Renga.BeamStyleManager.Contains>(manager, 3));
         Assert.False(Run<Renga.BeamStyleManager.Contains>(manager, 4));
+        Assert.Equal(new[] { 3 }, Run<Renga.BeamStyleManager.GetIds>(manager));
         var style = Run<Renga.BeamStyle.BeamStyle_Constructor>(Run<Renga.BeamStyleManager.GetBeamStyle>(manager, 3));
         Assert.Equal("I-beam 20", Run<Renga.BeamStyle.Name>(style));
 
@@ -171,11 +172,14 @@ public class RengaStyleGeometryViewEventTests
     }
 
     [Fact]
-    public void ModelViewTakesAVisualStyle()
+    public void ModelViewTakesAVisualStyleAndHidesObjects()
     {
         var view = Run<Renga.ModelView.ModelView_Constructor>(new M.ModelView());
         Run<Renga.ModelView.Set_VisualStyle>(view, VisualStyle.VisualStyle_Textured);
         Assert.Equal(VisualStyle.VisualStyle_Textured, Run<Renga.ModelView.VisualStyle>(view));
+        Run<Renga.ModelView.SetObjectsVisibility>(view, new[] { 7 }, false);
+        Assert.False(Run<Renga.ModelView.IsObjectVisible>(view, 7));
+        Assert.True(Run<Renga.ModelView.IsObjectVisible>(view, 8));
     }
 
     [Fact]
