@@ -12,9 +12,9 @@ namespace allaFen.WrNodeTerminator
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
-            dynamic input_3f0e570cc1c4f467d0df9e63f14682b3 = inputs[0].Value;
-            object input_51b8a9c6ef6043288839ef1acfc0bf26 = inputs[1].Value;
-            input_3f0e570cc1c4f467d0df9e63f14682b3._i.Element = input_51b8a9c6ef6043288839ef1acfc0bf26;
+            dynamic wrNodeTerminator = inputs[0].Value;
+            object value = inputs[1].Value;
+            wrNodeTerminator._i.Element = value;
             return null;
         }
     }

@@ -12,9 +12,9 @@ namespace allaFen.WrNodeTerminator
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
-            dynamic input_3d53830eb3de4b2d9724be9e7bacdface = inputs[0].Value;
-            object input_b63a7e4dbc7e4e4bb7d24e2abec8983f = inputs[1].Value;
-            input_3d53830eb3de4b2d9724be9e7bacdface._i.ElementAxis = input_b63a7e4dbc7e4e4bb7d24e2abec8983f;
+            dynamic wrNodeTerminator = inputs[0].Value;
+            object pVal = inputs[1].Value;
+            wrNodeTerminator._i.ElementAxis = pVal;
             return null;
         }
     }

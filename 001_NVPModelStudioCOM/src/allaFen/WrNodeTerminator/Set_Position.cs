@@ -12,9 +12,9 @@ namespace allaFen.WrNodeTerminator
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
-            dynamic input_b05ab5ef6ff5477b97c27432b5b0b42a = inputs[0].Value;
-            object input_99ba6cfea8b94e02bf17b19254b12555 = inputs[1].Value;
-            input_b05ab5ef6ff5477b97c27432b5b0b42a._i.Position = input_99ba6cfea8b94e02bf17b19254b12555;
+            dynamic wrNodeTerminator = inputs[0].Value;
+            object pVal = inputs[1].Value;
+            wrNodeTerminator._i.Position = pVal;
             return null;
         }
     }

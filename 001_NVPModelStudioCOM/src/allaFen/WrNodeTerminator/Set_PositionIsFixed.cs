@@ -12,9 +12,9 @@ namespace allaFen.WrNodeTerminator
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
-            dynamic input_b675690eba93464ab9e7a9568eb93f0a = inputs[0].Value;
-            object input_28cc464b7edc4061a572fb4f238d8622 = inputs[1].Value;
-            input_b675690eba93464ab9e7a9568eb93f0a._i.PositionIsFixed = input_28cc464b7edc4061a572fb4f238d8622;
+            dynamic wrNodeTerminator = inputs[0].Value;
+            object pVal = inputs[1].Value;
+            wrNodeTerminator._i.PositionIsFixed = pVal;
             return null;
         }
     }

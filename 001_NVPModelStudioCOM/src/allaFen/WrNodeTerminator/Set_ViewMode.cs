@@ -12,9 +12,9 @@ namespace allaFen.WrNodeTerminator
     {
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
-            dynamic input_d76c134bfc9d437f98111ce3af9f085d = inputs[0].Value;
-            object input_ab28ba7317b441ee8ef137aeb153915e = inputs[1].Value;
-            input_d76c134bfc9d437f98111ce3af9f085d._i.ViewMode = input_ab28ba7317b441ee8ef137aeb153915e;
+            dynamic wrNodeTerminator = inputs[0].Value;
+            object pVal = inputs[1].Value;
+            wrNodeTerminator._i.ViewMode = pVal;
             return null;
         }
     }

@@ -5,8 +5,8 @@ namespace Renga.IfcExportSettings {
     public class IfcExportSettings_Constructor : NVP.API.Nodes.INode {
 		public IIfcExportSettings _i;
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
-            dynamic _i_input = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
-            _i = _i_input as IIfcExportSettings;
+            dynamic input = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            _i = input as IIfcExportSettings;
 			if(_i == null) {{ throw new System.Exception("Invalid casting"); }}
             return new NVP.API.Nodes.NodeResult(this, false);
         }

@@ -23,8 +23,8 @@ namespace allaFen.WrInLine
 
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
-            var _ii_bb9d6c8945bf465a91643bd57c9de71e = ((NodeControl)inputs[0]).Value;
-            return new NodeResult(((dynamic)_ii_bb9d6c8945bf465a91643bd57c9de71e)._i.Element,
+            var wrInLine = ((NodeControl)inputs[0]).Value;
+            return new NodeResult(((dynamic)wrInLine)._i.Element,
 
             false);
         }

@@ -26,8 +26,8 @@ namespace allaFen.WrInLine
 
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
-            var _ii_bb9d6c8945bf465a91643bd57c9de71e = ((NodeControl)inputs[0]).Value;
-          ((dynamic)_ii_bb9d6c8945bf465a91643bd57c9de71e)._i.PipeLayer = ((NodeControl)inputs[1]).Value;
+            var wrInLine = ((NodeControl)inputs[0]).Value;
+          ((dynamic)wrInLine)._i.PipeLayer = ((NodeControl)inputs[1]).Value;
             return null;
         }
 

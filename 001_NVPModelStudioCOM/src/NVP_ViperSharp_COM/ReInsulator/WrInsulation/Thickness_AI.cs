@@ -17,8 +17,8 @@ namespace allaFen.WrInsulation
 
        public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
-            var _ii_bb9d6c8945bf465a91643bd57c9de71e = ((NodeControl)inputs[0]).Value;
-            return new NodeResult(((dynamic)_ii_bb9d6c8945bf465a91643bd57c9de71e)._i.Thickness,
+            var wrInsulation = ((NodeControl)inputs[0]).Value;
+            return new NodeResult(((dynamic)wrInsulation)._i.Thickness,
 
             false);
         }

@@ -8,8 +8,8 @@ namespace Renga.Grid {
 
     public class GetTriangleComponents : NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
-            dynamic _i_3d0786e1c0954d7d8d1d4521366580f6 = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
-            _i_3d0786e1c0954d7d8d1d4521366580f6.GetTriangleComponents(_i_3d0786e1c0954d7d8d1d4521366580f6._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value, ((NVP.API.Nodes.NodeControl)inputs[4]).Value);
+            dynamic grid = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            grid.GetTriangleComponents(grid._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value, ((NVP.API.Nodes.NodeControl)inputs[4]).Value);
             return null;
         }
 

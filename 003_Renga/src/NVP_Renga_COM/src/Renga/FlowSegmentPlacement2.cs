@@ -4,8 +4,8 @@ namespace Renga.FlowSegmentPlacement {
 
     public class Id : NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
-            dynamic input_0_048d4c13392e4fc5aca2e42060b71214 = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
-            return new NVP.API.Nodes.NodeResult(input_0_048d4c13392e4fc5aca2e42060b71214._i.Id, false);
+            dynamic flowSegmentPlacement = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            return new NVP.API.Nodes.NodeResult(flowSegmentPlacement._i.Id, false);
         }
 
     }

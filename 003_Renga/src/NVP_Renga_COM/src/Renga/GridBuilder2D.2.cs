@@ -4,8 +4,8 @@ namespace Renga.Grid {
 
     public class DoubleSided : NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
-            dynamic input_0_8220018fe79c4ae58cbdbcf2cddd27cd = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
-            return new NVP.API.Nodes.NodeResult(input_0_8220018fe79c4ae58cbdbcf2cddd27cd._i.DoubleSided, false);
+            dynamic grid = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            return new NVP.API.Nodes.NodeResult(grid._i.DoubleSided, false);
         }
 
     }

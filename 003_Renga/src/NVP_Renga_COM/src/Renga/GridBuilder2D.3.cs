@@ -8,8 +8,8 @@ namespace Renga.Grid {
 
     public class GetVertexComponents : NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
-            dynamic _i_f820f95a57ad4c37bdd4145d578d306b = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
-            _i_f820f95a57ad4c37bdd4145d578d306b.GetVertexComponents(_i_f820f95a57ad4c37bdd4145d578d306b._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value, ((NVP.API.Nodes.NodeControl)inputs[4]).Value);
+            dynamic grid = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            grid.GetVertexComponents(grid._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value, ((NVP.API.Nodes.NodeControl)inputs[4]).Value);
             return null;
         }
 

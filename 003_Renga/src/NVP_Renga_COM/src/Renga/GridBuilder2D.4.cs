@@ -8,8 +8,8 @@ namespace Renga.Grid {
 
     public class GetNormalComponents : NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
-            dynamic _i_141e7dc25a6c43068d68ff48f5586e4a = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
-            _i_141e7dc25a6c43068d68ff48f5586e4a.GetNormalComponents(_i_141e7dc25a6c43068d68ff48f5586e4a._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value, ((NVP.API.Nodes.NodeControl)inputs[4]).Value);
+            dynamic grid = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            grid.GetNormalComponents(grid._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value, ((NVP.API.Nodes.NodeControl)inputs[4]).Value);
             return null;
         }
 

@@ -7,8 +7,8 @@ namespace Renga.Grid {
 
     public class GetTextureCoordinateComponents : NVP.API.Nodes.INode {
         public NVP.API.Nodes.NodeResult Execute(NVP.API.Nodes.INVPData context, System.Collections.Generic.List<NVP.API.Nodes.NodeResult> inputs) {
-            dynamic _i_4ace990b003048abbb7b5e6ba28ea5a3 = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
-            _i_4ace990b003048abbb7b5e6ba28ea5a3.GetTextureCoordinateComponents(_i_4ace990b003048abbb7b5e6ba28ea5a3._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value);
+            dynamic grid = ((NVP.API.Nodes.NodeControl)inputs[0]).Value;
+            grid.GetTextureCoordinateComponents(grid._i, ((NVP.API.Nodes.NodeControl)inputs[1]).Value, ((NVP.API.Nodes.NodeControl)inputs[2]).Value, ((NVP.API.Nodes.NodeControl)inputs[3]).Value);
             return null;
         }
 
