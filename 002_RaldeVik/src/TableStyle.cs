@@ -55,7 +55,7 @@ namespace OdaX.AcadTableStyle
             AcValueDataType dataType;
             AcValueUnitType unitType;
             _i._i.GetDataType2(((NodeControl)inputs[1]).Value, out dataType, out unitType);
-            return new NodeResult((Object)new Object[] { dataType, unitType }, false);
+            return new NodeResult(new Object[] { dataType, unitType }, false);
         }
     }
     [NVP_Manifest(Text = "Sets the data type and unit type for the specifed cellStyle.", ViewType = "Modifier")]
@@ -83,7 +83,7 @@ namespace OdaX.AcadTableStyle
             dynamic _i = ((NodeControl)inputs[0]).Value;
             string format;
             _i._i.GetFormat2(((NodeControl)inputs[1]).Value, out format);
-            return new NodeResult((Object)format, false);
+            return new NodeResult(format, false);
         }
     }
     [NVP_Manifest(Text = "Sets the format for the specifed cellStyle.", ViewType = "Modifier")]

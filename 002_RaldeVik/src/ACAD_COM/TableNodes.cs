@@ -77,7 +77,7 @@ namespace OdaX.AcadTable
             OdaX.AcValueDataType dataType = (OdaX.AcValueDataType)((NodeControl)inputs[4]).Value;
             OdaX.AcValueUnitType unitType = (OdaX.AcValueUnitType)((NodeControl)inputs[5]).Value;
             table._i.GetDataType2(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value, ((NodeControl)inputs[3]).Value, out dataType, out unitType);
-            return new NodeResult((object)new object[] { dataType, unitType }, false);
+            return new NodeResult(new object[] { dataType, unitType }, false);
         }
     }
     [NVP_Manifest(Text = "Sets the row data type and unit type for the specified row type  and nContent.", ViewType = "Modifier")]

@@ -13,8 +13,7 @@ namespace Renga.EquipmentStyleManager
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic input_EquipmentStyleManager = ((NodeControl)inputs[0]).Value;
-            var _result = input_EquipmentStyleManager._i.GetIds();
-            return new NodeResult(_result);
+            return new NodeResult(input_EquipmentStyleManager._i.GetIds());
         }
     }
 }

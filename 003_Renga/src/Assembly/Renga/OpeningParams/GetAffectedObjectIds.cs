@@ -11,8 +11,6 @@ public class GetAffectedObjectIds : INode
     {
         dynamic openingParams = ((NodeControl)inputs[0]).Value;
 
-        var affectedObjectIds = openingParams._i.GetAffectedObjectIds();
-
-        return new NodeResult(affectedObjectIds);
+        return new NodeResult(openingParams._i.GetAffectedObjectIds());
     }
 }

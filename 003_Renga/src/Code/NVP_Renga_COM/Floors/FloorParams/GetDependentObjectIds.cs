@@ -15,9 +15,7 @@ namespace Renga.FloorParams
         public NodeResult Execute(INVPData context, List<NodeResult> inputs)
         {
             dynamic input0 = ((NodeControl)inputs[0]).Value;
-            var output = input0._i.GetDependentObjectIds();
-
-            return new NodeResult(output);
+            return new NodeResult(input0._i.GetDependentObjectIds());
         }
     }
 }
