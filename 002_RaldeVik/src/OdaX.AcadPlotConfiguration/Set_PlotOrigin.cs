@@ -12,8 +12,8 @@ namespace OdaX.AcadPlotConfiguration
         public NodeResult Execute(INVPData context, List<NodeResult>
         inputs)
         {
-            dynamic Selection = ((NodeControl)inputs[0]).Value;
-            Selection._i.PlotOrigin = ((NodeControl)inputs[1]).Value;
+            dynamic plotConfiguration = ((NodeControl)inputs[0]).Value;
+            plotConfiguration._i.PlotOrigin = ((NodeControl)inputs[1]).Value;
             return null;
         }
     }

@@ -11,8 +11,8 @@ namespace Renga.ModelObjectCollection
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
-			dynamic path = ((NodeControl) inputs[0]).Value;
-			return new NodeResult((object) path._i.Count, false);
+			dynamic collection = ((NodeControl) inputs[0]).Value;
+			return new NodeResult((object) collection._i.Count, false);
 		}
 	}
 }

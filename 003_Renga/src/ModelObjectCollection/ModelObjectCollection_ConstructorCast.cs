@@ -13,8 +13,8 @@ namespace Renga.ModelObjectCollection
 		public IModelObjectCollection _i;
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
-			dynamic path = ((NodeControl) inputs[0]).Value;
-			_i = path._i as IModelObjectCollection;
+			dynamic collection = ((NodeControl) inputs[0]).Value;
+			_i = collection._i as IModelObjectCollection;
 			if (_i == null) { throw new Exception("Invalid casting"); } 
 			return new NodeResult(this, false);
 		}

@@ -12,9 +12,9 @@ namespace Renga.ModelView
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
-			dynamic path = ((NodeControl) inputs[0]).Value;
+			dynamic modelView = ((NodeControl) inputs[0]).Value;
 			object objectId = ((NodeControl) inputs[1]).Value;
-			return new NodeResult((object) path._i.GetObjectVisualStyle(objectId), false);
+			return new NodeResult((object) modelView._i.GetObjectVisualStyle(objectId), false);
 		}
 	}
 }

@@ -13,8 +13,8 @@ namespace Renga.ModelView
 		public IModelView _i;
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
-			dynamic path = ((NodeControl) inputs[0]).Value;
-			_i = path._i as IModelView;
+			dynamic modelView = ((NodeControl) inputs[0]).Value;
+			_i = modelView._i as IModelView;
 			if (_i == null) { throw new Exception("Invalid casting"); } 
 			return new NodeResult(this, false);
 		}

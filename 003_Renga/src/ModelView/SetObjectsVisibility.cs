@@ -13,10 +13,10 @@ namespace Renga.ModelView
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
-			dynamic path = ((NodeControl) inputs[0]).Value;
+			dynamic modelView = ((NodeControl) inputs[0]).Value;
 			dynamic objectIds = ((NodeControl) inputs[1]).Value;
 			dynamic visible = ((NodeControl) inputs[2]).Value;
-			path._i.SetObjectsVisibility(objectIds, visible);
+			modelView._i.SetObjectsVisibility(objectIds, visible);
 			return null;
 		}
 	}

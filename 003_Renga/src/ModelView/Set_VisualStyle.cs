@@ -12,8 +12,8 @@ namespace Renga.ModelView
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
-			dynamic path = ((NodeControl) inputs[0]).Value;
-			path._i.VisualStyle = (Renga.VisualStyle) ((NodeControl) inputs[1]).Value;
+			dynamic modelView = ((NodeControl) inputs[0]).Value;
+			modelView._i.VisualStyle = (Renga.VisualStyle) ((NodeControl) inputs[1]).Value;
 			return null;
 		}
 	}

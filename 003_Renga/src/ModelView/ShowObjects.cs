@@ -13,10 +13,10 @@ namespace Renga.ModelView
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
-			dynamic path = ((NodeControl) inputs[0]).Value;
+			dynamic modelView = ((NodeControl) inputs[0]).Value;
 			dynamic ids = ((NodeControl) inputs[1]).Value;
 			dynamic show = ((NodeControl) inputs[2]).Value;
-			path._i.ShowObjects(ids, show);
+			modelView._i.ShowObjects(ids, show);
 			return null;
 		}
 	}

@@ -11,8 +11,8 @@ namespace Renga.ModelView
 	{
 		public NodeResult Execute(INVPData context, List<NodeResult> inputs)
 		{
-			dynamic path = ((NodeControl) inputs[0]).Value;
-			return new NodeResult((object) path._i.VisualStyle, false);
+			dynamic modelView = ((NodeControl) inputs[0]).Value;
+			return new NodeResult((object) modelView._i.VisualStyle, false);
 		}
 	}
 }

@@ -13,8 +13,8 @@ namespace OdaX.AcadPlotConfiguration
         public NodeResult Execute(INVPData context, List<NodeResult>
         inputs)
         {
-            dynamic Selection = ((NodeControl)inputs[0]).Value;
-            Selection._i.GetWindowToPlot(((NodeControl)inputs[1]).Value,
+            dynamic plotConfiguration = ((NodeControl)inputs[0]).Value;
+            plotConfiguration._i.GetWindowToPlot(((NodeControl)inputs[1]).Value,
             ((NodeControl)inputs[2]).Value);
             return null;
         }

@@ -11,8 +11,8 @@ namespace OdaX.AcadPlotConfiguration
         public NodeResult Execute(INVPData context, List<NodeResult>
         inputs)
         {
-            dynamic Selection = ((NodeControl)inputs[0]).Value;
-            return new NodeResult((object)Selection._i.PlotOrigin, false);
+            dynamic plotConfiguration = ((NodeControl)inputs[0]).Value;
+            return new NodeResult((object)plotConfiguration._i.PlotOrigin, false);
         }
     }
 }
