@@ -172,6 +172,34 @@ namespace RengaInMemory
         public double GetLength() => Math.Sqrt(Math.Pow(end.X - begin.X, 2) + Math.Pow(end.Y - begin.Y, 2));
     }
 
+    public class Grid : IGrid
+    {
+        public List<int[]> Triangles { get; } = new List<int[]>();
+        public List<double[]> Vertices { get; } = new List<double[]>();
+        public List<double[]> Normals { get; } = new List<double[]>();
+        public List<double[]> TextureCoordinates { get; } = new List<double[]>();
+
+        public void GetTriangleComponents(int index, out int a, out int b, out int c)
+        {
+            a = Triangles[index][0]; b = Triangles[index][1]; c = Triangles[index][2];
+        }
+
+        public void GetVertexComponents(int index, out double x, out double y, out double z)
+        {
+            x = Vertices[index][0]; y = Vertices[index][1]; z = Vertices[index][2];
+        }
+
+        public void GetNormalComponents(int index, out double x, out double y, out double z)
+        {
+            x = Normals[index][0]; y = Normals[index][1]; z = Normals[index][2];
+        }
+
+        public void GetTextureCoordinateComponents(int index, out double u, out double v)
+        {
+            u = TextureCoordinates[index][0]; v = TextureCoordinates[index][1];
+        }
+    }
+
     public class ModelView : IModelView
     {
         readonly HashSet<int> hidden = new HashSet<int>();

@@ -134,6 +134,15 @@ namespace NanoCADInMemory
     public class PlotConfiguration : OdaX.IAcadPlotConfiguration
     {
         public string ConfigName { get; set; }
+        public double[] CustomScale { get; set; }
+        public double[] PaperSize { get; set; }
+        public double[][] PaperMargins { get; set; }
+        object lowerLeft, upperRight;
+        public void GetCustomScale(out double numerator, out double denominator) { numerator = CustomScale[0]; denominator = CustomScale[1]; }
+        public void GetPaperSize(out double width, out double height) { width = PaperSize[0]; height = PaperSize[1]; }
+        public void GetPaperMargins(out object lowerLeft, out object upperRight) { lowerLeft = PaperMargins[0]; upperRight = PaperMargins[1]; }
+        public void SetWindowToPlot(object lowerLeft, object upperRight) { this.lowerLeft = lowerLeft; this.upperRight = upperRight; }
+        public void GetWindowToPlot(out object lowerLeft, out object upperRight) { lowerLeft = this.lowerLeft; upperRight = this.upperRight; }
     }
 
     public class PlotCustomParams : nanoCAD.InanoCADPlotCustomParams

@@ -137,9 +137,16 @@ public class NanoCADLayoutStylePreferenceSymbolTests
         Assert.Equal(new[] { 10.0, 20.0, 0.0 }, Run<nanoCAD.nanoCADPlotArea2.Position>(area));
         Assert.Equal(1, parameters._i.PlotAreas.Count);
 
-        var configuration = Run<OdaX.AcadPlotConfiguration.AcadPlotConfiguration_Constructor>(new N.PlotConfiguration());
+        var plot = new N.PlotConfiguration { CustomScale = new[] { 1.0, 50.0 }, PaperSize = new[] { 420.0, 297.0 },
+            PaperMargins = new[] { new[] { 5.0, 5.0 }, new[] { 415.0, 292.0 } } };
+        var configuration = Run<OdaX.AcadPlotConfiguration.AcadPlotConfiguration_Constructor>(plot);
         Run<OdaX.AcadPlotConfiguration.Set_ConfigName>(configuration, "A3.pc3");
         Assert.Equal("A3.pc3", Run<OdaX.AcadPlotConfiguration.ConfigName>(configuration));
+        Assert.Equal(new[] { 1.0, 50.0 }, Run<OdaX.AcadPlotConfiguration.GetCustomScale>(configuration, 0.0, 0.0));
+        Assert.Equal(new[] { 420.0, 297.0 }, Run<OdaX.AcadPlotConfiguration.GetPaperSize>(configuration, 0.0, 0.0));
+        Assert.Equal(new object[] { plot.PaperMargins[0], plot.PaperMargins[1] }, (object[])Run<OdaX.AcadPlotConfiguration.GetPaperMargins>(configuration, null, null));
+        Run<OdaX.AcadPlotConfiguration.SetWindowToPlot>(configuration, new[] { 0.0, 0.0 }, new[] { 100.0, 50.0 });
+        Assert.Equal(new object[] { new[] { 0.0, 0.0 }, new[] { 100.0, 50.0 } }, (object[])Run<OdaX.AcadPlotConfiguration.GetWindowToPlot>(configuration, null, null));
     }
 
     [Fact]

@@ -172,6 +172,21 @@ public class RengaStyleGeometryViewEventTests
     }
 
     [Fact]
+    public void GridGivesTheComponentsOfATriangleItsVerticesNormalsAndTextureCoordinates()
+    {
+        var mesh = new M.Grid();
+        mesh.Triangles.Add(new[] { 0, 2, 1 });
+        mesh.Vertices.AddRange(new[] { new[] { 0.0, 0.0, 0.0 }, new[] { 1.0, 2.0, 3.0 } });
+        mesh.Normals.AddRange(new[] { new[] { 0.0, 0.0, 1.0 }, new[] { 0.0, 1.0, 0.0 } });
+        mesh.TextureCoordinates.AddRange(new[] { new[] { 0.0, 0.0 }, new[] { 0.5, 0.25 } });
+        var grid = Run<Renga.Grid.Grid_Constructor>(mesh);
+        Assert.Equal(new object[] { 0, 2, 1 }, (object[])Run<Renga.Grid.GetTriangleComponents>(grid, 0, null, null, null));
+        Assert.Equal(new object[] { 1.0, 2.0, 3.0 }, (object[])Run<Renga.Grid.GetVertexComponents>(grid, 1, null, null, null));
+        Assert.Equal(new object[] { 0.0, 1.0, 0.0 }, (object[])Run<Renga.Grid.GetNormalComponents>(grid, 1, null, null, null));
+        Assert.Equal(new object[] { 0.5, 0.25 }, (object[])Run<Renga.Grid.GetTextureCoordinateComponents>(grid, 1, null, null));
+    }
+
+    [Fact]
     public void ModelViewTakesAVisualStyleAndHidesObjects()
     {
         var view = Run<Renga.ModelView.ModelView_Constructor>(new M.ModelView());

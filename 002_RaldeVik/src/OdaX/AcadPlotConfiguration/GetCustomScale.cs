@@ -12,7 +12,8 @@ namespace OdaX.AcadPlotConfiguration;
 public class GetCustomScale : INode {
     public NodeResult Execute(INVPData context, List<NodeResult> inputs) {
         dynamic AcadPlotConfiguration = ((NodeControl) inputs[0]).Value;
-        AcadPlotConfiguration._i.GetCustomScale(((NodeControl)inputs[1]).Value, ((NodeControl)inputs[2]).Value);
-        return null;
+        double Numerator, Denominator;
+        AcadPlotConfiguration._i.GetCustomScale(out Numerator, out Denominator);
+        return new NodeResult(new double[] { Numerator, Denominator }, false);
     }
 }

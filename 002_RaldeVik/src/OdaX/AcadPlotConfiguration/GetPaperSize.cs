@@ -14,9 +14,9 @@ namespace OdaX.AcadPlotConfiguration
         inputs)
         {
             dynamic plotConfiguration = ((NodeControl)inputs[0]).Value;
-            plotConfiguration._i.GetPaperSize(((NodeControl)inputs[1]).Value,
-            ((NodeControl)inputs[2]).Value);
-            return null;
+            double width, height;
+            plotConfiguration._i.GetPaperSize(out width, out height);
+            return new NodeResult(new double[] { width, height }, false);
         }
     }
 }

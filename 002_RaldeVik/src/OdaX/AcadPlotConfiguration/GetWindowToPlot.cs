@@ -14,9 +14,9 @@ namespace OdaX.AcadPlotConfiguration
         inputs)
         {
             dynamic plotConfiguration = ((NodeControl)inputs[0]).Value;
-            plotConfiguration._i.GetWindowToPlot(((NodeControl)inputs[1]).Value,
-            ((NodeControl)inputs[2]).Value);
-            return null;
+            object lowerLeft, upperRight;
+            plotConfiguration._i.GetWindowToPlot(out lowerLeft, out upperRight);
+            return new NodeResult(new object[] { lowerLeft, upperRight }, false);
         }
     }
 }

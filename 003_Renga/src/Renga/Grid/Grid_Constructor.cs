@@ -11,20 +11,28 @@ namespace Renga.Grid {
             return new NVP.API.Nodes.NodeResult(this, false);
         }
 
-        public void GetTriangleComponents(IGrid grid, int index, object a, object b, object c) {
-            ((dynamic)grid).GetTriangleComponents(index, a, b, c);
+        public object[] GetTriangleComponents(IGrid grid, int index, object a, object b, object c) {
+            int vertexA, vertexB, vertexC;
+            ((dynamic)grid).GetTriangleComponents(index, out vertexA, out vertexB, out vertexC);
+            return new object[] { vertexA, vertexB, vertexC };
         }
 
-        public void GetVertexComponents(IGrid grid, int index, object pX, object pY, object pZ) {
-            ((dynamic)grid).GetVertexComponents(index, pX, pY, pZ);
+        public object[] GetVertexComponents(IGrid grid, int index, object pX, object pY, object pZ) {
+            double x, y, z;
+            ((dynamic)grid).GetVertexComponents(index, out x, out y, out z);
+            return new object[] { x, y, z };
         }
 
-        public void GetNormalComponents(IGrid grid, int index, object pX, object pY, object pZ) {
-            ((dynamic)grid).GetNormalComponents(index, pX, pY, pZ);
+        public object[] GetNormalComponents(IGrid grid, int index, object pX, object pY, object pZ) {
+            double x, y, z;
+            ((dynamic)grid).GetNormalComponents(index, out x, out y, out z);
+            return new object[] { x, y, z };
         }
 
-        public void GetTextureCoordinateComponents(IGrid grid, int index, object pX, object pY) {
-            ((dynamic)grid).GetTextureCoordinateComponents(index, pX, pY);
+        public object[] GetTextureCoordinateComponents(IGrid grid, int index, object pX, object pY) {
+            double x, y;
+            ((dynamic)grid).GetTextureCoordinateComponents(index, out x, out y);
+            return new object[] { x, y };
         }
 
     }
